@@ -1,0 +1,31 @@
+using RaldaRa.Services.Translations;
+using RaldaRa.ViewModels;
+using Xamarin.Forms;
+
+namespace RaldaRa.Views.Churches
+{
+    public partial class AddServiceTimePage : ContentPage
+    {
+
+        public AddServiceTimePage()
+        {
+            InitializeComponent();
+            // The XAML draws its own header with a back button.
+            NavigationPage.SetHasNavigationBar(this, false);
+
+            // Subscribes to any ChurchServiceTimesViewModel sender; nothing here unsubscribes, so
+            // the page stays subscribed after it is popped.
+            MessagingCenter.Subscribe<ChurchServiceTimesViewModel>(this, "ShowSuccessAlert", async (ChurchServiceTimesViewModel) =>
+            {
+                await DisplayAlert(TranslationsService.GetText("gnSuccessExclamation", "Success!", null), TranslationsService.GetText("gnSuccessfullySavedServiceTimeInformation", "Successfully saved service time information.", null), TranslationsService.GetText("gnOK", "OK", null));
+                // Returns only after the user dismisses the success alert.
+                await Navigation.PopAsync();
+            });
+        }
+
+        private async void Back_Header_Button_Clicked(object sender, System.EventArgs e)
+        {
+            await Navigation.PopAsync();
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using RaldaRa.Services.Translations;
+using RaldaRa.ViewModels;
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace RaldaRa.Views.Churches
+{
+    [XamlFilePath("Views/Churches/EditChurchPage.xaml")]
+    public partial class EditChurchPage : ContentPage
+    {
+        /// <summary>
+        /// Subscribes to "ShowSuccessAlert" from any ChurchDetailViewModel with no matching
+        /// Unsubscribe, so each new instance of this page adds another handler.
+        /// </summary>
+        public EditChurchPage()
+        {
+            InitializeComponent();
+            NavigationPage.SetHasNavigationBar(this, false);
+
+            // Events:
+            // Church updated.
+            MessagingCenter.Subscribe<ChurchDetailViewModel>(this, "ShowSuccessAlert", async (ChurchDetailViewModel) =>
+            {
+                // The alert is awaited first so the page stays until OK is tapped; the screen is
+                // popped and the form reset only afterwards.
+                await DisplayAlert(
+                    TranslationsService.GetText("gnSuccessExclamation", "Success!"),
+                    TranslationsService.GetText("gnSuccessfullySavedChurchInformation", "Successfully saved church information."),
+                    TranslationsService.GetText("gnOK", "OK"));
+
+                // Navigate back to prev page.
+                await Navigation.PopAsync();
+                (BindingContext as ChurchDetailViewModel).ResetPage();
+            });
+        }
+
+        /// <summary>
+        /// Cancel pops and resets like a save but shows no alert; a BindingContext that is not a
+        /// ChurchDetailViewModel throws on ResetPage.
+        /// </summary>
+        private async void Cancel_Button_Clicked(object sender, EventArgs e)
+        {
+            // Navigate back to prev page.
+            await Navigation.PopAsync();
+            (BindingContext as ChurchDetailViewModel).ResetPage();
+        }
+
+        private void Support_Level_Button_Clicked(object sender, EventArgs e)
+        {
+            // Each tap flips visibility, so a second tap hides the popup again.
+            popupSupportLevelView.IsVisible = !popupSupportLevelView.IsVisible;
+        }
+
+        private void Rank_Button_Clicked(object sender, EventArgs e)
+        {
+            popupRankInfoView.IsVisible = !popupRankInfoView.IsVisible;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using RaldaRa.Services.Translations;
+using RaldaRa.Utilities;
+using RaldaRa.ViewModels;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace RaldaRa.Views.Churches
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class EditPastorPage : ContentPage
+    {
+        public EditPastorPage()
+        {
+            InitializeComponent();
+            // Hides the system bar; the back button below is the way out.
+            NavigationPage.SetHasNavigationBar(this, false);
+
+            // Subscribes for this page's whole lifetime; nothing shown unsubscribes, so every
+            // instance created stays registered and each reacts to any ChurchDetailViewModel
+            // sending "ShowSuccessAlert".
+            MessagingCenter.Subscribe<ChurchDetailViewModel>(this, "ShowSuccessAlert", async (ChurchDetailVM) =>
+            {
+                await DisplayAlert(TranslationsService.GetText("gnSuccessExclamation", "Success!"), TranslationsService.GetText("gnSuccessfullySavedPastorInformation", "Successfully saved pastor information."), TranslationsService.GetText("gnOK", "OK"));
+                // Pops only after the alert is dismissed, so the message appears on this page
+                // before returning.
+                await Navigation.PopAsync();
+            });
+        }
+
+        private async void Back_Button_Clicked(object sender, System.EventArgs e)
+        {
+            await Navigation.PopAsync();
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using RaldaRa.Services.Translations;
+using RaldaRa.ViewModels;
+using System;
+using Xamarin.Forms;
+
+namespace RaldaRa.Views.MemberProfile
+{
+    public partial class EditMemberProfilePage : ContentPage
+    {
+        public EditMemberProfilePage()
+        {
+            InitializeComponent();
+            // The built-in bar is hidden, so Back_Button_Clicked supplies the way back.
+            NavigationPage.SetHasNavigationBar(this, false);
+
+            // Runs after any MemberProfileViewModel sends "UpdateSuccessful"; the alert is awaited
+            // before popping, so the page leaves only once the member dismisses it.
+            MessagingCenter.Subscribe<MemberProfileViewModel>(this, "UpdateSuccessful", async (MemberProfileViewModel) =>
+            {
+                await DisplayAlert("", TranslationsService.GetText("gnProfileSuccessfullyUpdated", "Profile successfully updated!"), TranslationsService.GetText("gnOK", "OK"));
+                await Navigation.PopAsync();
+            });
+        }
+
+        private async void Back_Button_Clicked(object sender, EventArgs e)
+        {
+            await Navigation.PopAsync();
+        }
+    }
+}
