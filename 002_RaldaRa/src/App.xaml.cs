@@ -29,6 +29,9 @@ namespace RaldaRa
 
         #endregion
 
+        // The app-wide resources built in App.Resources.cs; LoadStyles merges the device style into it.
+        private ResourceDictionary dictionary;
+
         public App()
         {
             InitializeComponent();

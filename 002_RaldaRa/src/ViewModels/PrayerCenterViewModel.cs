@@ -1,5 +1,3 @@
-using RaldaRa.Extensions;
-using RaldaRa.Models;
 using RaldaRa.Services;
 using RaldaRa.Services.RaltenexAPI.Models;
 using RaldaRa.Services.Translations;

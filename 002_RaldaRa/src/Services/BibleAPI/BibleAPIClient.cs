@@ -25,7 +25,7 @@ namespace RaldaRa.Services.BibleAPI
         {
             client = new HttpClient();
 
-            URL_BASE = "https://4.dbt.io";
+            URL_BASE = Environment.GetEnvironmentVariable("BIBLE_API_URL") ?? "https://4.dbt.io";
             API_KEY = "YOUR_DBT_API_KEY";
             API_VERSION = "4";
 

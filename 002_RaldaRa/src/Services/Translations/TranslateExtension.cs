@@ -19,7 +19,7 @@ namespace RaldaRa.Services.Translations
 		{
 			// Outside a XAML load the provider may lack a target service; then only the current
 			// text is returned and nothing is attached.
-			var service = serviceProvider.GetService<IProvideValueTarget>();
+			var service = serviceProvider?.GetService(typeof(IProvideValueTarget)) as IProvideValueTarget;
 
 			var view = service?.TargetObject as VisualElement;
 			if(view != null)

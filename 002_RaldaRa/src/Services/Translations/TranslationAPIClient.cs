@@ -20,7 +20,7 @@ namespace RaldaRa.Services.Translations
         public const string FrenchGuid = "c614c60f-367a-496c-bd33-f2a8bba33a15";
         public const string RussianGuid = "c88bc612-87ee-4130-b823-ea29b91a4056";
         private static HttpClient client;
-        private const string URL_BASE = "https://apps.translations.example/translationapi/element/";
+        private static readonly string URL_BASE = Environment.GetEnvironmentVariable("TRANSLATION_API_URL") ?? "https://apps.translations.example/translationapi/element/";
         private const string GetAllLanguagePath = "GetAllLanguage";
         private const string GetAllComponentsPath = "GetAllComponents";
         private const string GetElementsByComponentAndLanguagePath = "GetElementsByComponentAndLanguage";
@@ -64,7 +64,7 @@ namespace RaldaRa.Services.Translations
         {
             // Built from an absolute address with the app key and ids in the query, so BaseAddress
             // does not apply here.
-            var builder = new UriBuilder("https://apps.translations.example/translationapi/element/GetElementsByComponentAndLanguage");
+            var builder = new UriBuilder(URL_BASE + GetElementsByComponentAndLanguagePath);
             builder.Query = $"app_key={TRANSLATION_APP_KEY}&cmp_key={id}&lng_key={languageId}";
 
             var elementsMessage = await client.GetAsync(builder.Uri);

@@ -1,6 +1,5 @@
 using System;
 using RaldaRa.Services.Translations;
-using RaldaRa.Services.Utils;
 using RaldaRa.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,10 +1,8 @@
 using System;
 using RaldaRa.Services.Translations;
-using RaldaRa.Services.Theme;
 using Xamarin.Forms;
 using RaldaRa.ViewModels;
 using Xamarin.Essentials;
-using RaldaRa.Views.Languages;
 
 namespace RaldaRa.Views.Churches
 {

@@ -3,7 +3,6 @@ using System;
 using Xamarin.Forms;
 using RaldaRa.ViewModels;
 using RaldaRa.Services.Translations;
-using RaldaRa.Models;
 
 namespace RaldaRa.Views.Churches
 {

@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using Xamarin.Forms.Maps;
 using Xamarin.Forms.Xaml;
 
 namespace RaldaRa.Views.Churches
@@ -16,6 +17,26 @@ namespace RaldaRa.Views.Churches
             InitializeComponent();
 
             BindingContext = new ChurchSearchViewModel(Navigation);
+
+            // The Map binds neither pins nor centre, so the view model's pins (with their
+            // info-window handlers) and position are copied onto it whenever they change.
+            ((ChurchSearchViewModel)BindingContext).PropertyChanged += (sender, e) =>
+            {
+                var vm = (ChurchSearchViewModel)sender;
+                if (e.PropertyName == nameof(ChurchSearchViewModel.ChurchPins))
+                {
+                    var pins = vm.ChurchPins.ToList();
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        ChurchMap.Pins.Clear();
+                        pins.ForEach(ChurchMap.Pins.Add);
+                    });
+                }
+                else if (e.PropertyName == nameof(ChurchSearchViewModel.MapPosition))
+                {
+                    ChurchMap.MoveToRegion(MapSpan.FromCenterAndRadius(vm.MapPosition, Distance.FromMiles(25)));
+                }
+            };
 
             NavigationPage.SetHasNavigationBar(this, false);
         }

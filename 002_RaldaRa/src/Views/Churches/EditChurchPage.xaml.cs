@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RaldaRa.Views.Churches
 {
-    [XamlFilePath("Views/Churches/EditChurchPage.xaml")]
     public partial class EditChurchPage : ContentPage
     {
         /// <summary>

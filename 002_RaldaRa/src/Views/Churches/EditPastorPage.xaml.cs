@@ -1,6 +1,5 @@
 using System;
 using RaldaRa.Services.Translations;
-using RaldaRa.Utilities;
 using RaldaRa.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;

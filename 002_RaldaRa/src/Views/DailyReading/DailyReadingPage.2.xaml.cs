@@ -10,17 +10,6 @@ namespace RaldaRa.Views.DailyReading
 {
     public partial class DailyReadingPage : ContentPage
     {
-        #region ctor
-
-        /// <inheritdoc />
-        public DailyReadingPage()
-        {
-            InitializeComponent();
-            BindingContext = new DailyReadingViewModel();
-        }
-
-        #endregion
-
         #region Layout
 
         private Image navigationIcon;
@@ -37,8 +26,6 @@ namespace RaldaRa.Views.DailyReading
 
         private void InitializeComponent()
         {
-            BindingContext = new DailyReadingViewModel();
-
             var pageGrid = new Grid { ColumnSpacing = -30.0 };
             pageGrid.RowDefinitions.Add(new RowDefinition { Height = GetResource<GridLength>("generalHeaderGridRow") });
             pageGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
@@ -176,14 +163,6 @@ namespace RaldaRa.Views.DailyReading
 
             var readingsContent = new StackLayout { Padding = GetResource<Thickness>("readingMainContainerPadding") };
 
-            var swipeToNextDate = new SwipeGestureRecognizer { Direction = SwipeDirection.Left };
-            swipeToNextDate.SetBinding(SwipeGestureRecognizer.CommandProperty, "MoveToNextDate");
-            readingsContent.GestureRecognizers.Add(swipeToNextDate);
-
-            var swipeToPreviousDate = new SwipeGestureRecognizer { Direction = SwipeDirection.Right };
-            swipeToPreviousDate.SetBinding(SwipeGestureRecognizer.CommandProperty, "MoveToPreviousDate");
-            readingsContent.GestureRecognizers.Add(swipeToPreviousDate);
-
             morningReadingContainer = new Frame
             {
                 Padding = new Thickness(16),
@@ -202,7 +181,7 @@ namespace RaldaRa.Views.DailyReading
             });
             var morningChapters = new StackLayout();
             morningChapters.SetBinding(BindableLayout.ItemsSourceProperty, "MorningBibleChapters");
-            BindableLayout.SetItemTemplate(morningChapters, new DataTemplate(LoadMorningChapterTemplate));
+            BindableLayout.SetItemTemplate(morningChapters, CreateChapterTemplate());
             morningContent.Children.Add(morningChapters);
             morningReadingContainer.Content = morningContent;
             readingsContent.Children.Add(morningReadingContainer);
@@ -227,7 +206,7 @@ namespace RaldaRa.Views.DailyReading
             });
             var eveningChapters = new StackLayout();
             eveningChapters.SetBinding(BindableLayout.ItemsSourceProperty, "EveningBibleChapters");
-            BindableLayout.SetItemTemplate(eveningChapters, new DataTemplate(LoadEveningChapterTemplate));
+            BindableLayout.SetItemTemplate(eveningChapters, CreateEveningChapterTemplate());
             eveningContent.Children.Add(eveningChapters);
             eveningReadingContainer.Content = eveningContent;
             readingsContent.Children.Add(eveningReadingContainer);
@@ -300,122 +279,6 @@ namespace RaldaRa.Views.DailyReading
             IMarkupExtension<string> translation = new TranslateExtension { Key = key, Fallback = fallback };
             // The explicit interface gives a typed string result; no service provider is passed.
             return translation.ProvideValue(null);
-        }
-
-        #endregion
-
-        #region Container Gestures
-
-        private void prayerScrollContainer_SwipeLeft(object sender, EventArgs e)
-        {
-            if (!(BindingContext is DailyReadingViewModel pageContent)) return;
-            // CanExecute is checked first so a swipe the view model refuses does nothing.
-            if (pageContent.MoveToNextDate.CanExecute(null))
-                pageContent.MoveToNextDate?.Execute(null);
-        }
-
-        private void prayerScrollContainer_SwipeRight(object sender, EventArgs e)
-        {
-            if (!(BindingContext is DailyReadingViewModel pageContent)) return;
-            if (pageContent.MoveToPreviousDate.CanExecute(null))
-                pageContent.MoveToPreviousDate?.Execute(null);
-        }
-
-        private async void navigationIcon_GestureRecognizer_Tapped(object sender, EventArgs e)
-        {
-            try
-            {
-                // Resetting TranslationX slides the sheet back from its off-screen -900 start. The
-                // backdrop must be made visible before fading in, or it would neither draw nor
-                // receive the tap that closes the sheet.
-                navigationSheet.TranslationX = 0.0;
-                navigationBackdrop.IsVisible = true;
-                await navigationBackdrop.FadeTo(0.8, 15);
-            }
-            catch (Exception ex)
-            {
-                Crashes.TrackError(ex);
-            }
-        }
-
-        private async void navigationBackdrop_GestureRecognizer_Tapped(object sender, EventArgs e)
-        {
-            await HideNavigationSheet();
-        }
-
-        private async Task HideNavigationSheet()
-        {
-            try
-            {
-                // The backdrop fades out before it is hidden so the dimming disappears visibly.
-                // The sheet then returns to the same -900 offset it starts with.
-                await navigationBackdrop.FadeTo(0.0, 15);
-                navigationBackdrop.IsVisible = false;
-                navigationSheet.TranslationX = -900.0;
-            }
-            catch (Exception ex)
-            {
-                Crashes.TrackError(ex);
-            }
-        }
-
-        /// <summary>
-        ///     Go To Reading Button Clicked Event.
-        /// </summary>
-        private async void Jump_To_Reading(object sender, EventArgs e)
-        {
-            Button segmentButton = (Button)sender;
-
-            if (segmentButton == morningButton)
-            {
-                if (!(BindingContext is DailyReadingViewModel pageContent)) return;
-                if (pageContent.JumptoMorningReadingButton.CanExecute(null))
-                    pageContent.JumptoMorningReadingButton?.Execute(null);
-            }
-
-            else
-            {
-                if (!(BindingContext is DailyReadingViewModel pageContent)) return;
-                if (pageContent.JumptoEveningReadingButton.CanExecute(null))
-                    pageContent.JumptoEveningReadingButton?.Execute(null);
-            }
-
-            // Choosing morning or evening also closes the navigation sheet if it is open.
-            await HideNavigationSheet();
-        }
-
-        #endregion
-
-        #region Pan Gesture Recognizer
-
-        private async void PanGestureRecognizer_PanUpdated(object sender, PanUpdatedEventArgs e)
-        {
-            switch (e.StatusType)
-            {
-                case GestureStatus.Completed:
-                    // Any finished pan on the sheet closes it, whatever its direction or distance.
-                    await HideNavigationSheet();
-                    break;
-            }
-        }
-
-        #endregion
-
-        #region Calendar Popup
-
-        private void CalendarButton_Clicked(object sender, EventArgs e)
-        {
-            // The DatePicker itself is hidden, so focusing it is what opens the platform's date
-            // dialog when the header row is tapped.
-            ReadingDate.Focus();
-        }
-
-        private void ReadingDate_DateSelected(object sender, DateChangedEventArgs e)
-        {
-            if (!(BindingContext is DailyReadingViewModel dailyReadingVM)) return;
-            // Only the view model's reading date is written; if the binding context is not a
-            // DailyReadingViewModel, the pick is ignored.
-            dailyReadingVM.DailyReading.Date = ReadingDate.Date;
         }
 
         #endregion

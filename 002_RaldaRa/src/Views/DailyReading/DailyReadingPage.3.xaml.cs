@@ -1,16 +1,9 @@
-using RaldaRa.Behaviours;
-
 using Xamarin.Forms;
 
 namespace RaldaRa.Views.DailyReading
 {
     public partial class DailyReadingPage : ContentPage
     {
-        public DailyReadingPage()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate CreateChapterTemplate()
         {
             return new DataTemplate(() =>

@@ -4,15 +4,9 @@ using Xamarin.Forms.Xaml;
 
 namespace RaldaRa.Views.DailyReading
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DailyReadingPage : ContentPage
     {
-        public DailyReadingPage()
-        {
-            InitializeComponent();
-        }
-
-        private DataTemplate CreateChapterTemplate()
+        private DataTemplate CreateEveningChapterTemplate()
         {
             // The factory runs once per chapter item, so every chapter gets its own label, verse
             // layout and verse template.
@@ -38,14 +32,14 @@ namespace RaldaRa.Views.DailyReading
                 var versesLayout = new StackLayout();
                 // The path resolves against each chapter item's BindingContext.
                 versesLayout.SetBinding(BindableLayout.ItemsSourceProperty, "Verses");
-                BindableLayout.SetItemTemplate(versesLayout, CreateVerseTemplate());
+                BindableLayout.SetItemTemplate(versesLayout, CreateEveningVerseTemplate());
                 chapterLayout.Children.Add(versesLayout);
 
                 return chapterLayout;
             });
         }
 
-        private DataTemplate CreateVerseTemplate()
+        private DataTemplate CreateEveningVerseTemplate()
         {
             return new DataTemplate(() =>
             {

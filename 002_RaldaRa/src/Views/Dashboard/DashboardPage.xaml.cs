@@ -12,7 +12,6 @@ using RaldaRa.Views.Events;
 
 namespace RaldaRa.Views.Dashboard
 {
-    [XamlFilePath("Views/Dashboard/DashboardPage.xaml")]
     public partial class DashboardPage : ContentPage
     {
         /// <summary>

@@ -5,24 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace RaldaRa.Views.Events
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EventDetailPage: ContentPage
     {
-        private void __InitComponentRuntime () {
-            // The XAML must be loaded before the named labels can be found; until then both fields
-            // stay null.
-            global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml (this, typeof(global::RaldaRa.Views.Events.EventDetailPage));
-            this.upperHeaderLabel = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Xamarin.Forms.Label> ((global::Xamarin.Forms.Element)this, "upperHeaderLabel");
-            this.mainHeaderLabel = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Xamarin.Forms.Label> ((global::Xamarin.Forms.Element)this, "mainHeaderLabel");
-        }
-        [global::System.CodeDom.Compiler.GeneratedCode ("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields", Justification = "Generated from XAML")]
-        private global::Xamarin.Forms.Label upperHeaderLabel;
-
-        [global::System.CodeDom.Compiler.GeneratedCode ("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields", Justification = "Generated from XAML")]
-        private global::Xamarin.Forms.Label mainHeaderLabel;
-
         private DataTemplate CreateNameItemTemplate()
         {
             // The factory runs once per item, so both resource lookups repeat for every entry

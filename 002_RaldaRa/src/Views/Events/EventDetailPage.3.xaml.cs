@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RaldaRa.Views.Events
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EventDetailPage : ContentPage
     {
         private DataTemplate CreateEventDetailTemplate()
@@ -102,18 +101,6 @@ namespace RaldaRa.Views.Events
             // Falls back to the application dictionary only when the page's own Resources lack the
             // key. A key missing from both makes this indexer throw, not return null.
             return Application.Current.Resources[key];
-        }
-
-        private static string Translate(string key, string fallback)
-        {
-            TranslateExtension translateExtension = new TranslateExtension
-            {
-                Key = key,
-                Fallback = fallback
-            };
-            // No service provider is passed, so the extension must resolve the text from Key and
-            // Fallback alone.
-            return ((IMarkupExtension<string>)translateExtension).ProvideValue(null);
         }
     }
 }

@@ -1,6 +1,4 @@
-using RaldaRa.Helpers;
 using RaldaRa.Services.Translations;
-using RaldaRa.ViewModels.Events;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.StyleSheets;
@@ -11,29 +9,22 @@ namespace RaldaRa.Views.Events
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EventDetailPage : ContentPage
     {
-        eventDetailPageViewModel vm;
         Label upperHeaderLabel;
         Label mainHeaderLabel;
 
         /// <summary>
-        /// pId is passed to the view model unchanged.
+        /// The pushing page sets BindingContext to its own view model (EventsViewModel or
+        /// DashboardViewModel), so the bindings set here resolve once it is assigned.
         /// </summary>
-        public EventDetailPage(string pId)
+        public EventDetailPage()
         {
             InitializeComponent();
-
-            var vmIndex = pId;
-
-            // The view model is created after InitializeComponent, so every binding set there
-            // resolves only once BindingContext is assigned below.
-            vm = new eventDetailPageViewModel(vmIndex);
-            BindingContext = vm;
+            NavigationPage.SetHasNavigationBar(this, false);
         }
 
-        private void Back_Button_Clicked(object sender, EventArgs e)
+        private async void Back_Button_Clicked(object sender, EventArgs e)
         {
-            // Navigation back is left to the view model; the page holds no navigation logic.
-            vm.goBackAction();
+            await Navigation.PopAsync();
         }
 
         private void InitializeComponent()
@@ -166,7 +157,7 @@ namespace RaldaRa.Views.Events
             var participants = new StackLayout { Orientation = StackOrientation.Horizontal };
             participants.SetBinding(BindableLayout.ItemsSourceProperty, "PlcParticipants");
             participants.SetBinding(IsVisibleProperty, "SelectedEventIsScriptureDistribution");
-            BindableLayout.SetItemTemplate(participants, new DataTemplate(LoadParticipantTemplate));
+            BindableLayout.SetItemTemplate(participants, CreateNameItemTemplate());
             details.Children.Add(participants);
 
             var participantsDivider = CreateDivider();
@@ -180,7 +171,7 @@ namespace RaldaRa.Views.Events
             var products = new StackLayout();
             products.SetBinding(BindableLayout.ItemsSourceProperty, "PlcProducts");
             products.SetBinding(IsVisibleProperty, "SelectedEventIsScriptureDistribution");
-            BindableLayout.SetItemTemplate(products, new DataTemplate(LoadProductTemplate));
+            BindableLayout.SetItemTemplate(products, CreateEventDetailTemplate());
             details.Children.Add(products);
 
             var productsDivider = CreateDivider();

@@ -8,10 +8,15 @@ namespace RaldaRa.Views.Events
 {
     public partial class EventsPage : ContentPage
     {
-        public EventsPage()
-        {
-            InitializeComponent();
-        }
+        private Image navigationIcon;
+        private Label upperHeaderLabel;
+        private Label mainHeaderLabel;
+        private Button allButton;
+        private Button churchMinistryButton;
+        private Button scriptureDistributionButton;
+        private CollectionView EventList;
+        private BoxView navigationBackdrop;
+        private Frame navigationSheet;
 
         private void InitializeComponent()
         {
@@ -133,14 +138,7 @@ namespace RaldaRa.Views.Events
             EventList.VerticalOptions = LayoutOptions.FillAndExpand;
             EventList.ItemsLayout = new LinearItemsLayout(ItemsLayoutOrientation.Vertical);
 
-            var eventTemplate = new DataTemplate();
-            var eventTemplateLoader = new EventTemplateLoader
-            {
-                parentValues = new object[] { eventTemplate, EventList, contentStack, rootGrid, this },
-                root = this
-            };
-            ((Xamarin.Forms.Internals.IDataTemplate)eventTemplate).LoadTemplate = eventTemplateLoader.LoadDataTemplate;
-            EventList.ItemTemplate = eventTemplate;
+            EventList.ItemTemplate = CreateEventItemTemplate();
             contentStack.Children.Add(EventList);
 
             var noEventsLabel = new Label

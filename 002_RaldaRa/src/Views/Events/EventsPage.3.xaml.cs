@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RaldaRa.Views.Events
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EventsPage : ContentPage
     {
         /// <summary>

@@ -124,8 +124,8 @@ namespace RaldaRa.Views.Events
 
             await Task.WhenAll
             (
-                navigationBackdrop.FadeTo(1, duration: duration),
-                navigationSheet.TranslateTo(openX, 0, duration: duration, easing: Easing.CubicInOut)
+                navigationBackdrop.FadeTo(1, length: duration),
+                navigationSheet.TranslateTo(openX, 0, length: duration, easing: Easing.CubicInOut)
             );
         }
 
@@ -137,8 +137,8 @@ namespace RaldaRa.Views.Events
 
             await Task.WhenAll
             (
-                navigationBackdrop.FadeTo(0, duration: duration),
-                navigationSheet.TranslateTo(-900, 0, duration: duration, easing: Easing.CubicInOut)
+                navigationBackdrop.FadeTo(0, length: duration),
+                navigationSheet.TranslateTo(-900, 0, length: duration, easing: Easing.CubicInOut)
             );
         }
         

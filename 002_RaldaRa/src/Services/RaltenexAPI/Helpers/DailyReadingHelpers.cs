@@ -44,12 +44,11 @@ namespace RaldaRa.Services.RaltenexAPI.Helpers
         }
         /// <summary>
         /// Strips digits, commas, colons and hyphens, then trims. For example, "John 3:16-18"
-        /// becomes "John", and "1 John 2:1" also becomes "John" because the leading digit is
-        /// removed too.
+        /// becomes "John"; a leading book number is kept, so "1 John 2:1" becomes "1 John".
         /// </summary>
         public static string GetBookName(string bookWithChapters)
         {
-            var regExp = new System.Text.RegularExpressions.Regex("[0-9,:-]");
+            var regExp = new System.Text.RegularExpressions.Regex("(?<!^)[0-9,:-]");
             return regExp.Replace(bookWithChapters, string.Empty).Trim();
         }
         /// <summary>

@@ -1,0 +1,28 @@
+using System;
+using System.Globalization;
+using RaldaRa.Services.Translations;
+using Xamarin.Forms;
+
+namespace RaldaRa.Converters
+{
+    /// <summary>
+    /// The date of the last visit to a church as "March 15, 2024", or "Never" when there was none.
+    /// </summary>
+    public class ChurchLastVisitDateConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (!(value is DateTime date) || date == DateTime.MinValue)
+            {
+                return TranslationsService.GetText("gnNever", "Never");
+            }
+
+            return date.ToString("MMMM d, yyyy", culture ?? CultureInfo.CurrentCulture);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

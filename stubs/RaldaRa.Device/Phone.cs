@@ -1,0 +1,222 @@
+// Stand-in for the phone that runs the app: it installs the Forms platform, creates and starts App, sends
+// Appearing/Disappearing as pages come and go, answers alerts and action sheets, completes scrolls, and lets a
+// user (or a test) drive it with typed commands while it shows the screen as text.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using RaldaRa.Services;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace RaldaRa.Device
+{
+    public partial class Phone
+    {
+        // Time the app gets to settle after a command, and how long it must stay quiet to count as settled.
+        const int SettleLimitMs = 30000;
+        const int QuietMs = 150;
+
+        static bool platformInstalled;
+
+        internal static Phone Current { get; private set; }
+
+        readonly MainThreadQueue mainThread = new MainThreadQueue();
+        readonly List<object> alerts = new List<object>();
+        readonly List<string> notices = new List<string>();
+        List<Page> shownPages = new List<Page>();
+        Application application;
+
+        public Phone()
+        {
+            Current = this;
+            mainThread.Crashed = ex => Notify("app error: " + ex.GetType().Name + ": " + ex.Message);
+            if (!platformInstalled)
+            {
+                platformInstalled = true;
+                Xamarin.Forms.Device.PlatformServices = new PhonePlatformServices(() => Current.mainThread);
+                Xamarin.Forms.Device.SetIdiom(TargetIdiom.Phone);
+                DependencyService.Register<ISystemResourcesProvider, PhoneSystemResources>();
+                DependencyService.Register<ISelleLioService, SelleLioService>();
+                MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Phone), Page.AlertSignalName,
+                    (page, alert) => Current?.Show(alert));
+                MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Phone), Page.ActionSheetSignalName,
+                    (page, sheet) => Current?.Show(sheet));
+                WebRequestWatch.Install();
+            }
+        }
+
+        /// <summary>The page on screen: the top modal page, or the current page of the navigation stack.</summary>
+        public Page Page => ShownPages().LastOrDefault();
+
+        /// <summary>The user's start: points the app at the stand-in server unless the settings are given, then
+        /// creates the app, starts it and shows its first page.</summary>
+        public void Start()
+        {
+            var settings = new[] { "RALTENEX_API_URL", "BIBLE_API_URL", "TRANSLATION_API_URL" };
+#if SERVER
+            if (settings.Any(s => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(s))))
+            {
+                RaldaRa.Server.StandInServer.Start();
+                var urls = new[] { RaldaRa.Server.StandInServer.RaltenexApiUrl, RaldaRa.Server.StandInServer.BibleApiUrl, RaldaRa.Server.StandInServer.TranslationApiUrl };
+                for (var i = 0; i < settings.Length; i++)
+                    if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(settings[i])))
+                        Environment.SetEnvironmentVariable(settings[i], urls[i]);
+            }
+#endif
+            using (mainThread.Enter())
+            {
+                Connectivity.SetNetworkAccess(NetworkAccess.Internet);
+#if APP
+                application = new App();
+#endif
+                Attach(application);
+                application.SendStart();
+                Settle();
+            }
+        }
+
+        /// <summary>Puts a page on screen as the main page and lets it settle.</summary>
+        public void Show(Page page)
+        {
+            using (mainThread.Enter())
+            {
+                if (Application.Current == null)
+                    new Application();
+                if (application != Application.Current)
+                    Attach(Application.Current);
+                application.MainPage = page;
+                Settle();
+            }
+        }
+
+        /// <summary>Runs one typed command, lets the app settle and returns the screen.</summary>
+        public string Do(string command)
+        {
+            lock (notices)
+                notices.Clear();
+            using (mainThread.Enter())
+            {
+                try
+                {
+                    Run(command.Trim());
+                }
+                catch (Exception ex)
+                {
+                    Notify(ex.Message);
+                }
+                Settle();
+            }
+            return Screen;
+        }
+
+        internal void Notify(string notice)
+        {
+            lock (notices)
+                notices.Add(notice);
+        }
+
+        void Attach(Application app)
+        {
+            application = app;
+            app.DescendantAdded += (s, e) => Hook(e.Element);
+            app.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == nameof(Application.MainPage) && app.MainPage != null)
+                    Hook(app.MainPage);
+            };
+            if (app.MainPage != null)
+                Hook(app.MainPage);
+        }
+
+        // What a renderer does for each element: pages are platform-enabled (their alerts reach the phone) and
+        // scroll requests are completed.
+        void Hook(Element element)
+        {
+            foreach (var e in new[] { element }.Concat(element.Descendants()))
+            {
+                if (e is Page page)
+                    page.IsPlatformEnabled = true;
+                if (e is ScrollView scroll && !scroll.IsPlatformEnabled)
+                {
+                    scroll.ScrollToRequested += (s, args) =>
+                        mainThread.Post(() => ((IScrollViewController)scroll).SendScrollFinished());
+                    scroll.IsPlatformEnabled = true;
+                }
+            }
+        }
+
+        void Show(AlertArguments alert)
+        {
+            lock (alerts)
+                alerts.Add(alert);
+        }
+
+        void Show(ActionSheetArguments sheet)
+        {
+            lock (alerts)
+                alerts.Add(sheet);
+        }
+
+        // The pages the user sees, outermost first: the main page (or the top modal page) and, through each
+        // navigation page, its current page.
+        List<Page> ShownPages()
+        {
+            var pages = new List<Page>();
+            var page = application?.MainPage;
+            if (page == null)
+                return pages;
+            var modal = page.Navigation.ModalStack;
+            if (modal.Count > 0)
+                page = modal[modal.Count - 1];
+            while (page != null)
+            {
+                pages.Add(page);
+                page = (page as IPageContainer<Page>)?.CurrentPage;
+            }
+            return pages;
+        }
+
+        // Sends Disappearing to the pages that left the screen and Appearing to those that came; true on a change.
+        bool UpdateShownPages()
+        {
+            var now = ShownPages();
+            if (now.SequenceEqual(shownPages))
+                return false;
+            var gone = shownPages.Where(p => !now.Contains(p)).Reverse().ToList();
+            shownPages = now;
+            foreach (var page in gone)
+                page.SendDisappearing();
+            foreach (var page in now)
+            {
+                Hook(page);
+                page.SendAppearing();
+            }
+            return true;
+        }
+
+        // Runs the main thread until the app is quiet: nothing queued, no page change, no web request waiting and
+        // no background work, for QuietMs; at most SettleLimitMs.
+        void Settle()
+        {
+            var clock = Stopwatch.StartNew();
+            var quietSince = 0L;
+            var completed = ThreadPool.CompletedWorkItemCount;
+            while (clock.ElapsedMilliseconds < SettleLimitMs)
+            {
+                var ran = mainThread.RunPending();
+                ran |= UpdateShownPages();
+                var done = ThreadPool.CompletedWorkItemCount;
+                if (ran || WebRequestWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || done != completed)
+                    quietSince = clock.ElapsedMilliseconds;
+                else if (clock.ElapsedMilliseconds - quietSince >= QuietMs)
+                    return;
+                completed = done;
+                mainThread.Wait(10);
+            }
+            Notify("the app did not settle in " + SettleLimitMs / 1000 + " s");
+        }
+    }
+}
