@@ -56,7 +56,6 @@ namespace RaldaRa.Device
         public void Start()
         {
             var settings = new[] { "RALTENEX_API_URL", "BIBLE_API_URL", "TRANSLATION_API_URL" };
-#if SERVER
             if (settings.Any(s => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(s))))
             {
                 RaldaRa.Server.StandInServer.Start();
@@ -65,7 +64,6 @@ namespace RaldaRa.Device
                     if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(settings[i])))
                         Environment.SetEnvironmentVariable(settings[i], urls[i]);
             }
-#endif
             using (mainThread.Enter())
             {
                 Connectivity.SetNetworkAccess(NetworkAccess.Internet);
@@ -209,7 +207,7 @@ namespace RaldaRa.Device
                 var ran = mainThread.RunPending();
                 ran |= UpdateShownPages();
                 var done = ThreadPool.CompletedWorkItemCount;
-                if (ran || WebRequestWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || done != completed)
+                if (ran || WebRequestWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || done != completed || BusyWorkers() > 0)
                     quietSince = clock.ElapsedMilliseconds;
                 else if (clock.ElapsedMilliseconds - quietSince >= QuietMs)
                     return;
@@ -217,6 +215,14 @@ namespace RaldaRa.Device
                 mainThread.Wait(10);
             }
             Notify("the app did not settle in " + SettleLimitMs / 1000 + " s");
+        }
+
+        // Worker threads running work now, this one aside.
+        static int BusyWorkers()
+        {
+            ThreadPool.GetMaxThreads(out var max, out _);
+            ThreadPool.GetAvailableThreads(out var available, out _);
+            return max - available - (Thread.CurrentThread.IsThreadPoolThread ? 1 : 0);
         }
     }
 }

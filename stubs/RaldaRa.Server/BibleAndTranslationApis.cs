@@ -19,7 +19,7 @@ namespace RaldaRa.Server
                 {
                     ["data"] = new JsonArray(bible["books"].AsArray().Select(b => (JsonNode)new JsonObject
                     {
-                        ["book_id"] = S(b, 0), ["book_id_osis"] = S(b, 0), ["name"] = S(b, 1), ["name_short"] = S(b, 1)
+                        ["book_id_osis"] = At(b, 0), ["name"] = At(b, 1)
                     }).ToArray())
                 });
             });
@@ -27,7 +27,7 @@ namespace RaldaRa.Server
             app.MapGet("/api/bibles/filesets/{bibleId}/{bookId}/{chapter}", (string bibleId, string bookId, string chapter) =>
             {
                 var bible = store.Data["bibles"][bibleId];
-                var book = bible?["books"].AsArray().FirstOrDefault(b => S(b, 0) == bookId);
+                var book = bible?["books"].AsArray().FirstOrDefault(b => At(b, 0) == bookId);
                 var verses = book == null ? null : bible["chapters"][bookId + " " + chapter]?.AsArray();
                 if (verses == null)
                     return Error(404, "Unknown bible, book or chapter.");
@@ -35,7 +35,7 @@ namespace RaldaRa.Server
                 {
                     ["data"] = new JsonArray(verses.Select((text, i) => (JsonNode)new JsonObject
                     {
-                        ["book_id"] = bookId, ["book_name"] = S(book, 1), ["chapter"] = chapter, ["verse_start"] = (i + 1).ToString(), ["verse_text"] = text.GetValue<string>()
+                        ["book_id"] = bookId, ["book_name"] = At(book, 1), ["chapter"] = chapter, ["verse_start"] = (i + 1).ToString(), ["verse_text"] = text.GetValue<string>()
                     }).ToArray())
                 });
             });
@@ -66,6 +66,6 @@ namespace RaldaRa.Server
             });
         }
 
-        static string S(JsonNode array, int index) => array[index].GetValue<string>();
+        static string At(JsonNode array, int index) => array[index].GetValue<string>();
     }
 }

@@ -16,7 +16,7 @@ namespace Java.Lang
 
 		IntPtr handle;
 
-		internal static IntPtr class_ref {
+		static IntPtr object_class {
 			get { return JNIEnv.FindClass ("java/lang/Object", ref java_class_handle); }
 		}
 
@@ -40,7 +40,7 @@ namespace Java.Lang
 		}
 
 		protected virtual IntPtr ThresholdClass {
-			get { return class_ref; }
+			get { return object_class; }
 		}
 
 		protected virtual Type ThresholdType {
@@ -84,7 +84,7 @@ namespace Java.Lang
 			if (JNIEnv.IsSameObject (handle, other.handle))
 				return true;
 			if (id_equals == IntPtr.Zero)
-				id_equals = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
+				id_equals = JNIEnv.GetMethodID (object_class, "equals", "(Ljava/lang/Object;)Z");
 			JValue* args = stackalloc JValue [1];
 			args [0] = new JValue (other);
 			return JNIEnv.CallBooleanMethod (handle, id_equals, args);
@@ -95,7 +95,7 @@ namespace Java.Lang
 			if (handle == IntPtr.Zero)
 				return base.GetHashCode ();
 			if (id_hashCode == IntPtr.Zero)
-				id_hashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
+				id_hashCode = JNIEnv.GetMethodID (object_class, "hashCode", "()I");
 			return JNIEnv.CallIntMethod (handle, id_hashCode);
 		}
 
@@ -104,7 +104,7 @@ namespace Java.Lang
 			if (handle == IntPtr.Zero)
 				return base.ToString ();
 			if (id_toString == IntPtr.Zero)
-				id_toString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
+				id_toString = JNIEnv.GetMethodID (object_class, "toString", "()Ljava/lang/String;");
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod (handle, id_toString), JniHandleOwnership.TransferLocalRef);
 		}
 

@@ -88,7 +88,7 @@ namespace Java.Util.Regex
 		}
 
 		/// <summary>The regular expression the pattern was compiled from.</summary>
-		public string Pattern ()
+		public string InvokePattern ()
 		{
 			if (id_pattern == IntPtr.Zero)
 				id_pattern = JNIEnv.GetMethodID (class_ref, "pattern", "()Ljava/lang/String;");

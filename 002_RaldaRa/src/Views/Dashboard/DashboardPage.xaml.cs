@@ -12,6 +12,7 @@ using RaldaRa.Views.Events;
 
 namespace RaldaRa.Views.Dashboard
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DashboardPage : ContentPage
     {
         /// <summary>

@@ -6,13 +6,11 @@ using Xamarin.Forms.Xaml;
 namespace RaldaRa.Views.MemberProfile {
     public partial class MemberProfilePage : ContentPage {  
 
-        public MemberProfilePage() {
-            InitializeComponent();
-            
-            // The bindings created above are path-based ("MemberProfile.…"), so they resolve
-            // against whichever context is assigned last.
-            this.BindingContext = new MemberProfileViewModel();
-        }   
+        private BoxView navigationBackdrop;
+        private Frame navigationSheet;
+        private Label upperHeaderLabel;
+        private Label mainHeaderLabel;
+        private Image horizontalRule;
 
         /// <summary>
         /// Children are added in draw order, so the backdrop and the navigation sheet go in last
@@ -127,9 +125,15 @@ namespace RaldaRa.Views.MemberProfile {
             // The full name comes from the view model, not from a translation, so it is bound
             // rather than assigned.
             mainHeaderLabel.SetBinding(Label.TextProperty, "MemberProfile.FormalName");
+            var editButton = new ImageButton {
+                StyleId = "editButton",
+                HorizontalOptions = LayoutOptions.EndAndExpand,
+                Source = "header_edit_icon.png"
+            };
+            editButton.Clicked += Edit_Button_Clicked;
             content.Children.Add(new StackLayout {
                 Orientation = StackOrientation.Horizontal,
-                Children = { mainHeaderLabel }
+                Children = { mainHeaderLabel, editButton }
             });
 
             horizontalRule = new Image {
@@ -262,8 +266,10 @@ namespace RaldaRa.Views.MemberProfile {
 
         private static T Resource<T>(string key) {
             // This throws if the key is not in the application resources or the stored value is
-            // not a T. Application.Current must already exist before this page is built.
-            return (T)Application.Current.Resources[key];
+            // not a T. Application.Current must already exist before this page is built. The
+            // device styles hold OnPlatform<T> entries, which only XAML unwraps.
+            var value = Application.Current.Resources[key];
+            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
         }
 
         private static string Translate(string key, string fallback) {

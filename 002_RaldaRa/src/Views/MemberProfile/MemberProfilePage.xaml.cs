@@ -1,4 +1,3 @@
-using RaldaRa.Helpers;
 using RaldaRa.ViewModels;
 using System;
 using System.Linq;
@@ -31,6 +30,13 @@ namespace RaldaRa.Views.MemberProfile
             // call throws; the profile reloads on every appearance.
             base.OnAppearing();
             (this.BindingContext as MemberProfileViewModel).GetProfile();
+        }
+        /// <summary>
+        /// Opens the profile for editing on the same, already loaded view model.
+        /// </summary>
+        private async void Edit_Button_Clicked(object sender, EventArgs e)
+        {
+            await Navigation.PushAsync(new EditMemberProfilePage { BindingContext = this.BindingContext });
         }
         /// <summary>
         /// Open or closes the navigation menu when clicking the hamburger menu

@@ -6,7 +6,6 @@ using RaldaRa.ViewModels;
 
 namespace RaldaRa.Views.Members
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MemberDetailPage : ContentPage
     {
         public MemberDetailPage()
@@ -259,8 +258,10 @@ namespace RaldaRa.Views.Members
         {
             // Throws if the key is missing from the application resources or holds a different
             // type, so every key used on this page must exist with the matching type. It also
-            // requires Application.Current to be set before the page is built.
-            return (T)Application.Current.Resources[key];
+            // requires Application.Current to be set before the page is built. The device styles
+            // hold OnPlatform<T> entries, which only XAML unwraps, so they are unwrapped here.
+            var value = Application.Current.Resources[key];
+            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
         }
     }
 }

@@ -3,36 +3,12 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using RaldaRa.ViewModels;
 using RaldaRa.Services.Translations;
-using Xamarin.Forms.PlatformConfiguration;
-using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
-using RaldaRa.Models.Members;
 using Microsoft.AppCenter.Analytics;
 
 namespace RaldaRa.Views.Members
 {
     public partial class MembershipListPage : ContentPage
     {
-        bool taskRunning = false;
-
-        Image navigationIcon;
-        Label mainHeaderLabel;
-        Button campButton;
-        Button stateButton;
-        StackLayout campMemberSearchBox;
-        StackLayout stateMemberSearchBox;
-        CollectionView campMemberList;
-        CollectionView stateMemberList;
-        BoxView navigationBackdrop;
-        Frame navigationSheet;
-
-        public MembershipListPage()
-        {
-            InitializeComponent();
-            // This replaces the view model that InitializeComponent already set, so the bindings
-            // resolve against this second instance.
-            BindingContext = new MembershipListViewModel();
-        }
-
         private void InitializeComponent()
         {
             BindingContext = new MembershipListViewModel();
@@ -184,7 +160,7 @@ namespace RaldaRa.Views.Members
                 Margin = new Thickness(16, 0),
                 BackgroundColor = Color.Transparent,
                 SelectionMode = SelectionMode.Single,
-                ItemTemplate = new DataTemplate(LoadCampMemberTemplate)
+                ItemTemplate = new DataTemplate(new MembershipItemTemplate().LoadDataTemplate)
             };
             campMemberList.SetBinding(ItemsView.ItemsSourceProperty, "FilteredCampMembers");
             campMemberList.SelectionChanged += MemberList_SelectionChanged;
@@ -196,7 +172,7 @@ namespace RaldaRa.Views.Members
                 BackgroundColor = Color.Transparent,
                 IsVisible = false,
                 SelectionMode = SelectionMode.Single,
-                ItemTemplate = new DataTemplate(LoadStateMemberTemplate)
+                ItemTemplate = new DataTemplate(new MembershipItemTemplate().LoadDataTemplate)
             };
             stateMemberList.SetBinding(ItemsView.ItemsSourceProperty, "FilteredStateMembers");
             stateMemberList.SelectionChanged += MemberList_SelectionChanged;
@@ -260,8 +236,9 @@ namespace RaldaRa.Views.Members
         private static T Resource<T>(string key)
         {
             // The key must exist in the application resources and hold a value of type T, or the
-            // cast throws.
-            return (T)Application.Current.Resources[key];
+            // cast throws. The device styles hold OnPlatform<T> entries, which only XAML unwraps.
+            var value = Application.Current.Resources[key];
+            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
         }
 
         private static string Translate(string key, string fallback)
@@ -273,88 +250,6 @@ namespace RaldaRa.Views.Members
         private void Back_Button_Clicked(object sender, EventArgs e)
         {
             Navigation.PopModalAsync(false);
-        }
-
-        private void Category_Button_Clicked(object sender, EventArgs e)
-        {
-            // Any sender other than the camp button shows the state list; exactly one search box
-            // and list pair is visible at a time.
-            if (sender == campButton)
-            {
-                campMemberSearchBox.IsVisible = true;
-                campMemberList.IsVisible = true;
-                stateMemberSearchBox.IsVisible = false;
-                stateMemberList.IsVisible = false;
-            }
-            else
-            {
-                campMemberSearchBox.IsVisible = false;
-                campMemberList.IsVisible = false;
-                stateMemberSearchBox.IsVisible = true;
-                stateMemberList.IsVisible = true;
-            }
-        }
-
-        private void MemberList_SelectionChanged(object sender, SelectionChangedEventArgs e)
-        {
-            // With single selection, the first item of CurrentSelection is the member just tapped.
-            var member = e.CurrentSelection[0] as Member;
-            Navigation.PushModalAsync(new MembershipDetailPage(member));
-        }
-
-        private async void PanGestureRecognizer_PanUpdated(object sender, PanUpdatedEventArgs e)
-        {
-
-            // On Android, pan updates are ignored while the snap-back animation runs, so a new
-            // drag cannot fight the TranslateTo in progress.
-            if (Device.OS == TargetPlatform.Android && taskRunning) return;
-
-            switch (e.StatusType)
-            {
-                case GestureStatus.Completed:
-
-                    // The sheet hides once it has been dragged more than a fifth of the page
-                    // width; a shorter drag snaps it back open. For example, on a 400-wide page, a
-                    // drag that leaves TranslationX at -100 closes it, while -60 reopens it.
-                    if (Math.Abs(-navigationSheet.TranslationX) > (Width * 0.2))
-                    {
-                        await MacroHelper.FadeOut(navigationBackdrop, navigationSheet);
-                    }
-                    else
-                    {
-                        taskRunning = true;
-                        var animationTime = 1000;
-
-                        if (Device.OS == TargetPlatform.Android)
-                        {
-                            // Android gets a fourfold longer snap-back; the backdrop fades in over
-                            // half of whichever duration applies.
-                            animationTime = 4000;
-                        }
-
-                        navigationBackdrop.FadeTo(1, (uint)animationTime / 2, Easing.CubicOut);
-                        await navigationSheet.TranslateTo(-navigationIcon.WidthRequest / 2, navigationSheet.TranslationY, (uint)animationTime, Easing.CubicOut);
-                        navigationBackdrop.InputTransparent = false;
-
-                        taskRunning = false;
-                    }
-                    break;
-                default:
-                    // Every non-final pan update moves the sheet by the total drag distance,
-                    // counted from where the gesture started.
-                    navigationSheet.TranslationX = e.TotalX;
-                    break;
-            }
-        }
-
-        private async void navigationBackdrop_GestureRecognizer_Tapped(object sender, EventArgs e)
-        {
-            await MacroHelper.FadeOut((BoxView)sender, navigationSheet);
-        }
-
-        private void navigationIcon_GestureRecognizer_Tapped(object sender, EventArgs e)
-        {
-            ((MembershipListViewModel)BindingContext).editSV_Tapped();
         }
     }
 }
