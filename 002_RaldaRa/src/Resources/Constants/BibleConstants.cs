@@ -11,8 +11,8 @@ namespace RaldaRa.Resources.Constants
     /// </summary>
     public static class BibleConstants
     {
-        public const string FallbackVersionCode = "ENGESV";
-        public const string FallbackVersionName = "English Standard Version (ESV)";
+        public const string FallbackVersionCode = "ENGKJV";
+        public const string FallbackVersionName = "King James Version (KJV)";
 
         public class BibleOption
         {
@@ -28,13 +28,11 @@ namespace RaldaRa.Resources.Constants
             ["en"] = new[]
             {
                 new BibleOption { Code = FallbackVersionCode, Name = FallbackVersionName },
-                new BibleOption { Code = "ENGKJV", Name = "King James Version (KJV)" },
-                new BibleOption { Code = "ENGNAS", Name = "New American Standard Bible (NASB)" },
+                new BibleOption { Code = "ENGASV", Name = "American Standard Version (ASV)" },
             },
             ["es"] = new[]
             {
-                new BibleOption { Code = "SPNRVR", Name = "Reina Valera 1960 (RVR1960)" },
-                new BibleOption { Code = "SPNNVI", Name = "Nueva Versión Internacional (NVI)" },
+                new BibleOption { Code = "SPNR09", Name = "Reina Valera 1909 (RVR1909)" },
             },
             ["fr"] = new[]
             {
