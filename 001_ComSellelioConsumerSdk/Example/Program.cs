@@ -1,7 +1,8 @@
-// The library as a caller uses it: the login-token states, computed by the SDK's Java classes
-// through the binding.
+// The library as a caller uses it: the login-token states and a message built with the builder,
+// computed by the SDK's Java classes through the binding.
 using System;
 using Com.Sellelio.Consumer.Sdk;
+using Com.Sellelio.Consumer.Sdk.Beans;
 
 class Program
 {
@@ -16,5 +17,8 @@ class Program
 
 		JwtTokenStatus byCode = JwtTokenStatus.FromInt (JwtTokenStatus.TokenValid.AsInt ());
 		Console.WriteLine ("By code {0}: {1}, same as TokenValid: {2}", JwtTokenStatus.TokenValid.AsInt (), byCode, byCode.Equals (JwtTokenStatus.TokenValid));
+
+		Message message = new Message.Builder ().Id (7).Alias ("support").MessageUserAlias ("Ana").Build ();
+		Console.WriteLine ("Built message: id {0}, alias {1}, from {2}", message.Id, message.Alias, message.MessageUserAlias);
 	}
 }

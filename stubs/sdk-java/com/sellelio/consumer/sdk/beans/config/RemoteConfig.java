@@ -1,5 +1,5 @@
 // Stand-in for the chat SDK's com.sellelio.consumer.sdk.beans.config.RemoteConfig (the SDK can't be had here):
-// the SDK's remote configuration; a fresh one holds empty parts and no enabled feature.
+// the SDK's remote configuration; a fresh one has no parts set and no enabled feature.
 package com.sellelio.consumer.sdk.beans.config;
 
 import com.sellelio.consumer.sdk.beans.MessageMaskingConfig;
@@ -11,16 +11,16 @@ import java.util.Set;
 
 public class RemoteConfig {
     private boolean accountActive;
-    private ConversationConfig conversationConfig = new ConversationConfig();
-    private CsatConfig csatConfig = new CsatConfig();
+    private ConversationConfig conversationConfig;
+    private CsatConfig csatConfig;
     private Set<String> enabledFeatures = new HashSet<>();
-    private UserEventsConfig eventsConfig = new UserEventsConfig();
-    private LiveTranslationConfig liveTranslationConfig = new LiveTranslationConfig();
-    private MessageMaskingConfig messageMaskingConfig = new MessageMaskingConfig();
-    private RefreshIntervals refreshIntervals = new RefreshIntervals();
+    private UserEventsConfig eventsConfig;
+    private LiveTranslationConfig liveTranslationConfig;
+    private MessageMaskingConfig messageMaskingConfig;
+    private RefreshIntervals refreshIntervals;
     private long sessionTimeoutInterval;
-    private UnsupportedFragmentConfig unsupportedFragmentConfig = new UnsupportedFragmentConfig();
-    private UserAuthConfig userAuthConfig = new UserAuthConfig();
+    private UnsupportedFragmentConfig unsupportedFragmentConfig;
+    private UserAuthConfig userAuthConfig;
 
     public RemoteConfig() {
     }
