@@ -18,6 +18,7 @@ namespace RaldaRa.Device
         // Time the app gets to settle after a command, and how long it must stay quiet to count as settled.
         const int SettleLimitMs = 30000;
         const int QuietMs = 150;
+        const int BlockedMs = 3000;
 
         static bool platformInstalled;
 
@@ -28,6 +29,7 @@ namespace RaldaRa.Device
         readonly List<string> notices = new List<string>();
         List<Page> shownPages = new List<Page>();
         Application application;
+        int blockedWorkers = BusyWorkers();
 
         public Phone()
         {
@@ -196,20 +198,28 @@ namespace RaldaRa.Device
         }
 
         // Runs the main thread until the app is quiet: nothing queued, no page change, no web request waiting and
-        // no background work, for QuietMs; at most SettleLimitMs.
+        // no background work, for QuietMs; at most SettleLimitMs. Worker threads that stay busy for BlockedMs
+        // with nothing else going on are taken for threads blocked outside the app (a test runner's).
         void Settle()
         {
             var clock = Stopwatch.StartNew();
             var quietSince = 0L;
+            var busySince = 0L;
             var completed = ThreadPool.CompletedWorkItemCount;
             while (clock.ElapsedMilliseconds < SettleLimitMs)
             {
                 var ran = mainThread.RunPending();
                 ran |= UpdateShownPages();
                 var done = ThreadPool.CompletedWorkItemCount;
-                if (ran || WebRequestWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || done != completed || BusyWorkers() > 0)
-                    quietSince = clock.ElapsedMilliseconds;
-                else if (clock.ElapsedMilliseconds - quietSince >= QuietMs)
+                var now = clock.ElapsedMilliseconds;
+                var busy = BusyWorkers();
+                if (ran || WebRequestWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || done != completed)
+                    quietSince = busySince = now;
+                else if (busy > blockedWorkers && now - busySince < BlockedMs)
+                    quietSince = now;
+                else if (busy > blockedWorkers)
+                    blockedWorkers = busy;
+                else if (now - quietSince >= QuietMs)
                     return;
                 completed = done;
                 mainThread.Wait(10);

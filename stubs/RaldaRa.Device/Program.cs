@@ -1,4 +1,5 @@
-// Stand-in for the phone: runs the app in this console. Commands on stdin, the screen as text on stdout.
+// Stand-in for the phone: runs the app in this console. Commands on stdin, the screen as text on stdout; what the
+// app itself writes to the console (the phone's log) goes to stderr.
 using System;
 
 namespace RaldaRa.Device
@@ -7,17 +8,21 @@ namespace RaldaRa.Device
     {
         static void Main()
         {
+            var screen = Console.Out;
+            Console.SetOut(Console.Error);
             var phone = new Phone();
             phone.Start();
-            Console.Write(phone.Screen);
+            screen.Write(phone.Screen);
             string line;
             while ((line = Console.ReadLine()) != null)
             {
-                if (line.Trim().Length == 0)
+                line = line.Trim();
+                if (line.Length == 0)
                     continue;
-                Console.WriteLine("> " + line.Trim());
-                Console.Write(phone.Do(line));
-                if (line.Trim() == "quit")
+                screen.WriteLine("> " + line);
+                screen.Write(phone.Do(line));
+                screen.Flush();
+                if (line == "quit")
                     break;
             }
         }

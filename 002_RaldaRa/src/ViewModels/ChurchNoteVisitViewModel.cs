@@ -169,11 +169,9 @@ namespace RaldaRa.ViewModels
 
             var fetchedNotes = await RaltenexAPIClient.GetChurchNotes(churchId);
 
-            if (fetchedNotes.Count == 0)
-            {
-                _isListEmpty = true;
-                OnPropertyChanged("IsListEmpty");
-            }
+            // Set both ways, so the empty-list message goes once a note exists.
+            _isListEmpty = fetchedNotes.Count == 0;
+            OnPropertyChanged("IsListEmpty");
 
             foreach (var note in fetchedNotes.OrderByDescending(note => note.NteContactDate))
             {

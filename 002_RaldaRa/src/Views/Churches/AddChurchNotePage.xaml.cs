@@ -68,5 +68,13 @@ namespace RaldaRa.Views.Churches
 
 			ChurchNoteVisitViewModel.AddNoteToList();
 		}
+
+		protected override void OnDisappearing()
+		{
+			base.OnDisappearing();
+			// A page that has left stays alive until collected; it stops answering the message, so a
+			// later save does not raise its alert and navigation as well.
+			MessagingCenter.Unsubscribe<ChurchNoteVisitViewModel>(this, "ShowSuccessAlert");
+		}
 	}
 }

@@ -45,5 +45,13 @@ namespace RaldaRa.Views.Churches
             }
             (BindingContext as ChurchPresentationAddEditViewModel).UpdateServiceTimes();
         }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            // A page that has left stays alive until collected; it stops answering the message, so a
+            // later save does not raise its alert and navigation as well.
+            MessagingCenter.Unsubscribe<ChurchPresentationAddEditViewModel>(this, "ShowSuccessAlert");
+        }
     }
 }

@@ -58,5 +58,13 @@ namespace RaldaRa.Views.Churches
 				return true;
 			}
 		}
+
+		protected override void OnDisappearing()
+		{
+			base.OnDisappearing();
+			// A page that has left stays alive until collected; it stops answering the message, so a
+			// later save does not raise its alert and navigation as well.
+			MessagingCenter.Unsubscribe<ChurchDetailViewModel>(this, "ShowSuccessAlert");
+		}
 	}
 }

@@ -13,8 +13,8 @@ namespace RaldaRa.Views.Churches
             // The XAML draws its own header with a back button.
             NavigationPage.SetHasNavigationBar(this, false);
 
-            // Subscribes to any ChurchServiceTimesViewModel sender; nothing here unsubscribes, so
-            // the page stays subscribed after it is popped.
+            // Subscribes to any ChurchServiceTimesViewModel sender until the page leaves
+            // (OnDisappearing).
             MessagingCenter.Subscribe<ChurchServiceTimesViewModel>(this, "ShowSuccessAlert", async (ChurchServiceTimesViewModel) =>
             {
                 await DisplayAlert(TranslationsService.GetText("gnSuccessExclamation", "Success!", null), TranslationsService.GetText("gnSuccessfullySavedServiceTimeInformation", "Successfully saved service time information.", null), TranslationsService.GetText("gnOK", "OK", null));
@@ -26,6 +26,14 @@ namespace RaldaRa.Views.Churches
         private async void Back_Header_Button_Clicked(object sender, System.EventArgs e)
         {
             await Navigation.PopAsync();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            // A page that has left stays alive until collected; it stops answering the message, so a
+            // later save does not raise its alert and navigation as well.
+            MessagingCenter.Unsubscribe<ChurchServiceTimesViewModel>(this, "ShowSuccessAlert");
         }
     }
 }

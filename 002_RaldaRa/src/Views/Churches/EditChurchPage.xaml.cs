@@ -9,8 +9,8 @@ namespace RaldaRa.Views.Churches
     public partial class EditChurchPage : ContentPage
     {
         /// <summary>
-        /// Subscribes to "ShowSuccessAlert" from any ChurchDetailViewModel with no matching
-        /// Unsubscribe, so each new instance of this page adds another handler.
+        /// Subscribes to "ShowSuccessAlert" from any ChurchDetailViewModel until the page leaves
+        /// (OnDisappearing).
         /// </summary>
         public EditChurchPage()
         {
@@ -54,6 +54,14 @@ namespace RaldaRa.Views.Churches
         private void Rank_Button_Clicked(object sender, EventArgs e)
         {
             popupRankInfoView.IsVisible = !popupRankInfoView.IsVisible;
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            // A page that has left stays alive until collected; it stops answering the message, so a
+            // later save does not raise its alert and navigation as well.
+            MessagingCenter.Unsubscribe<ChurchDetailViewModel>(this, "ShowSuccessAlert");
         }
     }
 }

@@ -16,9 +16,8 @@ namespace RaldaRa.Views.Churches
             // Hides the system bar; the back button below is the way out.
             NavigationPage.SetHasNavigationBar(this, false);
 
-            // Subscribes for this page's whole lifetime; nothing shown unsubscribes, so every
-            // instance created stays registered and each reacts to any ChurchDetailViewModel
-            // sending "ShowSuccessAlert".
+            // Reacts to any ChurchDetailViewModel sending "ShowSuccessAlert" until the page leaves
+            // (OnDisappearing).
             MessagingCenter.Subscribe<ChurchDetailViewModel>(this, "ShowSuccessAlert", async (ChurchDetailVM) =>
             {
                 await DisplayAlert(TranslationsService.GetText("gnSuccessExclamation", "Success!"), TranslationsService.GetText("gnSuccessfullySavedPastorInformation", "Successfully saved pastor information."), TranslationsService.GetText("gnOK", "OK"));
@@ -31,6 +30,14 @@ namespace RaldaRa.Views.Churches
         private async void Back_Button_Clicked(object sender, System.EventArgs e)
         {
             await Navigation.PopAsync();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            // A page that has left stays alive until collected; it stops answering the message, so a
+            // later save does not raise its alert and navigation as well.
+            MessagingCenter.Unsubscribe<ChurchDetailViewModel>(this, "ShowSuccessAlert");
         }
     }
 }

@@ -270,8 +270,10 @@ namespace RaldaRa.Views.DailyReading
         private static T GetResource<T>(string key)
         {
             // Throws if the key is absent from the application resources or holds a value of
-            // another type.
-            return (T)Application.Current.Resources[key];
+            // another type. The device styles hold OnPlatform<T> entries, which only XAML unwraps,
+            // so they are unwrapped here.
+            var value = Application.Current.Resources[key];
+            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
         }
 
         private static string Translate(string key, string fallback)

@@ -22,6 +22,14 @@ namespace RaldaRa.Views.MemberProfile
             });
         }
 
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            // Nothing opens above this page, so it is leaving for good; a page left subscribed would
+            // alert again on the next edit page's save.
+            MessagingCenter.Unsubscribe<MemberProfileViewModel>(this, "UpdateSuccessful");
+        }
+
         private async void Back_Button_Clicked(object sender, EventArgs e)
         {
             await Navigation.PopAsync();
