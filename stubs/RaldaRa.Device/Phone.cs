@@ -69,9 +69,7 @@ namespace RaldaRa.Device
             using (mainThread.Enter())
             {
                 Connectivity.SetNetworkAccess(NetworkAccess.Internet);
-#if APP
                 application = new App();
-#endif
                 Attach(application);
                 application.SendStart();
                 Settle();
@@ -199,29 +197,38 @@ namespace RaldaRa.Device
 
         // Runs the main thread until the app is quiet: nothing queued, no page change, no web request waiting and
         // no background work, for QuietMs; at most SettleLimitMs. Worker threads that stay busy for BlockedMs
-        // with nothing else going on are taken for threads blocked outside the app (a test runner's).
+        // while nothing else goes on are taken for threads blocked outside the app (a test runner's).
         void Settle()
         {
             var clock = Stopwatch.StartNew();
             var quietSince = 0L;
-            var busySince = 0L;
-            var completed = ThreadPool.CompletedWorkItemCount;
+            var busySince = -1L;
             while (clock.ElapsedMilliseconds < SettleLimitMs)
             {
                 var ran = mainThread.RunPending();
                 ran |= UpdateShownPages();
-                var done = ThreadPool.CompletedWorkItemCount;
                 var now = clock.ElapsedMilliseconds;
                 var busy = BusyWorkers();
-                if (ran || WebRequestWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0 || done != completed)
-                    quietSince = busySince = now;
-                else if (busy > blockedWorkers && now - busySince < BlockedMs)
+                if (ran || WebRequestWatch.InFlight > 0 || ThreadPool.PendingWorkItemCount > 0)
+                {
                     quietSince = now;
+                    busySince = -1;
+                }
                 else if (busy > blockedWorkers)
+                {
+                    if (busySince < 0)
+                        busySince = now;
+                    if (now - busySince >= BlockedMs)
+                        blockedWorkers = busy;
+                    quietSince = now;
+                }
+                else
+                {
+                    busySince = -1;
                     blockedWorkers = busy;
-                else if (now - quietSince >= QuietMs)
-                    return;
-                completed = done;
+                    if (now - quietSince >= QuietMs)
+                        return;
+                }
                 mainThread.Wait(10);
             }
             Notify("the app did not settle in " + SettleLimitMs / 1000 + " s");

@@ -20,10 +20,11 @@ namespace RaldaRa.Device
                 if (line.Length == 0)
                     continue;
                 screen.WriteLine("> " + line);
-                screen.Write(phone.Do(line));
-                screen.Flush();
+                var shown = phone.Do(line);
                 if (line == "quit")
                     break;
+                screen.Write(shown);
+                screen.Flush();
             }
         }
     }

@@ -65,9 +65,9 @@ namespace RaldaRa.Device
 
         static string Buttons(params string[] buttons) => string.Concat(buttons.Where(b => b != null).Select(b => "[" + b + "]"));
 
-        void Line(StringBuilder sb, Element element, string kind, string text, string shown, object item = null)
+        void Line(StringBuilder sb, Element element, string kind, string text, string shown)
         {
-            targets.Add(new Target { Element = element, Name = element.StyleId, Text = text, Item = item });
+            targets.Add(new Target { Element = element, Name = element.StyleId, Text = text });
             sb.AppendLine(kind + (element.StyleId == null ? "" : " " + element.StyleId) + (shown == null ? "" : ": " + shown));
         }
 
@@ -160,7 +160,7 @@ namespace RaldaRa.Device
         }
 
         static string Field(string text, string placeholder, bool password) =>
-            !string.IsNullOrEmpty(text) ? "\"" + (password ? new string('*', text.Length) : text) + "\"" : "(" + placeholder + ")";
+            !string.IsNullOrEmpty(text) ? "\"" + (password ? new string('*', text.Length) : text) + "\"" : string.IsNullOrEmpty(placeholder) ? "\"\"" : "(" + placeholder + ")";
 
         void RenderItems(StringBuilder sb, Element list, string kind, IEnumerable source, bool grouped, DataTemplate template)
         {
@@ -214,7 +214,8 @@ namespace RaldaRa.Device
         {
             if (element is VisualElement v && OutOfSight(v))
                 return;
-            var text = (element as Label)?.FormattedText?.ToString() ?? (element as Label)?.Text ?? (element as Button)?.Text;
+            var text = (element as Label)?.FormattedText?.ToString() ?? (element as Label)?.Text ?? (element as Button)?.Text
+                ?? (element is CheckBox check ? (check.IsChecked ? "[x]" : "[ ]") : null);
             if (!string.IsNullOrWhiteSpace(text))
                 texts.Add(text.Trim());
             foreach (var child in ((IElementController)element).LogicalChildren)
@@ -285,15 +286,26 @@ namespace RaldaRa.Device
             return Tuple.Create(i < 0 ? "" : rest.Substring(0, i).Trim(), index);
         }
 
-        // The view the user means: by x:Name, else by its text, else the first whose text begins so.
+        // The view the user means: by x:Name, else by its text (one that answers a touch first), else the first
+        // whose text begins so, else by its kind.
         Target Find(string what, Func<Target, bool> kind)
         {
-            var candidates = targets.Where(kind).ToList();
+            var candidates = targets.Where(kind).OrderBy(t => Answers(t) ? 0 : 1).ToList();
             var found = candidates.FirstOrDefault(t => t.Name == what)
                 ?? candidates.FirstOrDefault(t => string.Equals(t.Text?.Trim(), what, StringComparison.OrdinalIgnoreCase))
                 ?? candidates.FirstOrDefault(t => t.Text != null && t.Text.Trim().StartsWith(what, StringComparison.OrdinalIgnoreCase))
                 ?? candidates.FirstOrDefault(t => t.Element.GetType().Name == what || what == "");
             return found ?? throw new ArgumentException("nothing on screen called \"" + what + "\"");
+        }
+
+        static bool Answers(Target t)
+        {
+            if (t.Item != null || !(t.Element is Label))
+                return true;
+            for (Element e = t.Element; e != null; e = e.Parent)
+                if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+                    return true;
+            return false;
         }
 
         void Tap(Target target)

@@ -110,7 +110,7 @@ namespace RaldaRa.Tests
 
             var saved = (await RaltenexAPIClient.GetChurchNotes(GraceChurch)).Single(n => n.NteNote == note.NteNote);
             Assert.Equal(MemberKey, saved.NteContactByIndKey);
-            Assert.Equal(DateTime.Today, (await RaltenexAPIClient.GetChurchById(GraceChurch)).ChuDateLastVisit);
+            Assert.Equal(DateTime.Today, (await RaltenexAPIClient.GetChurchById(GraceChurch)).ChuDateLastVisit?.Date);
         }
 
         [Fact]

@@ -1,0 +1,150 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using RaldaRa.Device;
+using RaldaRa.Services;
+using RaldaRa.Views;
+using RaldaRa.Views.Announcements;
+using RaldaRa.Views.DailyReading;
+using RaldaRa.Views.Dashboard;
+using RaldaRa.Views.Events;
+using RaldaRa.Views.PrayerCalendar;
+using Xamarin.Forms;
+using Xunit;
+
+namespace RaldaRa.Tests
+{
+    // The home jobs of the member after logging in: the dashboard and the pages it opens (daily reading, prayer
+    // center, events, announcements), driven on the phone stand-in against the stand-in server.
+    public class HomePagesTests : IDisposable
+    {
+        readonly string storage = Path.Combine(Path.GetTempPath(), "raldara-home-" + Guid.NewGuid().ToString("N") + ".json");
+
+        public HomePagesTests() => Environment.SetEnvironmentVariable("RALDARA_STORAGE_FILE", storage);
+
+        public void Dispose() => File.Delete(storage);
+
+        static Phone LoggedIn()
+        {
+            var phone = new Phone();
+            phone.Start();
+            phone.Do("tap SignInButton");
+            phone.Do("type usernameEntry demo");
+            phone.Do("type passwordEntry demo1234");
+            phone.Do("tap loginButton");
+            return phone;
+        }
+
+        static T View<T>(Phone phone) where T : Element =>
+            phone.Page.Descendants().OfType<T>().First();
+
+        // The header date as the page shows it (DatetimeToMonthAndDayConverter).
+        static string MonthAndDay(DateTime date) =>
+            (string)((IValueConverter)Application.Current.Resources["DatetimeToMonthAndDayConverter"])
+                .Convert(date, typeof(string), null, null);
+
+        [Fact]
+        public async Task Dashboard_ShowsTheMembersNameNextEventTodaysReadingAndLatestAnnouncement()
+        {
+            var phone = LoggedIn();
+            var reading = await RaltenexAPIClient.GetDailyScriptureReferencesAsync(DateTime.Today);
+
+            var screen = phone.Screen;
+
+            Assert.IsType<DashboardPage>(phone.Page);
+            Assert.Contains("mainHeaderLabel: Daniel Morgan", screen);
+            Assert.Contains("eventDescription: Camp Meeting", screen);
+            Assert.Contains("eventLocation: Grace Community Church", screen);
+            Assert.Contains("morningReading: " + reading.MorningReadingDisplay, screen);
+            Assert.Contains("eveningReading: " + reading.EveningReadingDisplay, screen);
+            Assert.Contains("announcementTitle: Camp meeting this week", screen);
+        }
+
+        [Fact]
+        public async Task DailyReading_ShowsTheChaptersVersesAndMovesToTheNextDay()
+        {
+            var phone = LoggedIn();
+            var today = await RaltenexAPIClient.GetDailyScriptureReferencesAsync(DateTime.Today);
+            var tomorrow = await RaltenexAPIClient.GetDailyScriptureReferencesAsync(DateTime.Today.AddDays(1));
+
+            var screen = phone.Do("tap readingCard");
+
+            Assert.IsType<DailyReadingPage>(phone.Page);
+            Assert.Contains(MonthAndDay(DateTime.Today), screen);
+            Assert.Contains("Label: " + today.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
+            Assert.Contains("Label: 1 ", screen);
+
+            var scroll = View<SwipingScrollView>(phone);
+            scroll.GestureRecognizers.OfType<SwipeGestureRecognizer>().Single(s => s.Direction == SwipeDirection.Left)
+                .SendSwiped(scroll, SwipeDirection.Left);
+            screen = phone.Do("");
+
+            Assert.Contains(MonthAndDay(DateTime.Today.AddDays(1)), screen);
+            Assert.Contains("Label: " + tomorrow.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
+            Assert.DoesNotContain("Label: " + today.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
+        }
+
+        [Fact]
+        public void PrayerCenter_ShowsTheDaysCampStateAndHeadquartersListsAndChangesDate()
+        {
+            var phone = LoggedIn();
+            // The camp's members take turns by day of the month: 1, 4, 7... Daniel Morgan; 2, 5... Mary Ellis;
+            // 3, 6... Paul Carter. The other day chosen here always has another member.
+            var members = new[] { "Daniel Morgan", "Mary Ellis", "Paul Carter" };
+            var otherDay = new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.Today.Day % 3 + 1);
+
+            var screen = phone.Do("tap prayerCard");
+
+            Assert.IsType<PrayerCenterPage>(phone.Page);
+            Assert.Contains("mainHeaderCalendarButton: " + MonthAndDay(DateTime.Today), screen);
+            Assert.Contains("Camp / Camp Members\nLabel: " + members[(DateTime.Today.Day - 1) % 3], screen.Replace("\r", ""));
+            Assert.Contains("Label: State / State Widows", screen);
+            Assert.Contains("Label: Headquarters / Headquarters", screen);
+
+            View<DatePicker>(phone).Date = otherDay;
+            screen = phone.Do("").Replace("\r", "");
+
+            Assert.Contains("mainHeaderCalendarButton: " + MonthAndDay(otherDay), screen);
+            Assert.Contains("Camp / Camp Members\nLabel: " + members[(otherDay.Day - 1) % 3] + "\n", screen);
+            Assert.Single(phone.Page.Descendants().OfType<Label>(), l => l.Text == "Ruth Hayes");
+        }
+
+        [Fact]
+        public void Events_FilterByCategoryAndOpenTheScriptureDistributionWithItsParticipantsAndProducts()
+        {
+            var phone = LoggedIn();
+            phone.Do("tap seeAllEventsLabel");
+            Assert.IsType<EventsPage>(phone.Page);
+            Assert.Contains("CollectionView: 4 items", phone.Screen);
+
+            var screen = phone.Do("tap Scripture Distribution");
+
+            Assert.Contains("CollectionView: 1 items", screen);
+            Assert.Contains("[0] Scripture Distribution | Scripture placement - Memorial Hospital", screen);
+
+            screen = phone.Do("select CollectionView 0");
+
+            Assert.IsType<EventDetailPage>(phone.Page);
+            Assert.Contains("Label: Scripture Distribution", screen);
+            Assert.Contains("Label: Memorial Hospital", screen);
+            Assert.Contains("Label: Participants", screen);
+            Assert.Contains("Label: Paul Carter", screen);
+            Assert.Contains("Label: Needed:", screen);
+        }
+
+        [Fact]
+        public void Announcements_ListOpensOne()
+        {
+            var phone = LoggedIn();
+            phone.Do("tap seeAllAnnouncementsLabel");
+            Assert.IsType<AnnouncementsPage>(phone.Page);
+
+            var screen = phone.Do("select AnnouncmentList 0");
+
+            Assert.IsType<AnnouncementDetailPage>(phone.Page);
+            Assert.Contains("mainHeaderLabel: Camp meeting this week", screen);
+            Assert.Contains("Our camp meets on Thursday", screen);
+        }
+    }
+}
