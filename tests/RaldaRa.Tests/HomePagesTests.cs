@@ -131,6 +131,7 @@ namespace RaldaRa.Tests
             Assert.Contains("Label: Participants", screen);
             Assert.Contains("Label: Paul Carter", screen);
             Assert.Contains("Label: Needed:", screen);
+            Assert.Contains("Label: 9:00 AM", screen);
         }
 
         [Fact]

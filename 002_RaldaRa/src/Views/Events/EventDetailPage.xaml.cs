@@ -113,7 +113,7 @@ namespace RaldaRa.Views.Events
             separatorLabel.Text = " | ";
             dateRow.Children.Add(separatorLabel);
             var timeLabel = CreateDetailLabel();
-            timeLabel.SetBinding(Label.TextProperty, new Binding("SelectedEvent.MtgStartDate", converter: GetResource<IValueConverter>("DateTimeToTimeConverter")));
+            timeLabel.SetBinding(Label.TextProperty, new Binding("SelectedEvent.MtgStartDateTime", converter: GetResource<IValueConverter>("DateTimeToTimeConverter")));
             dateRow.Children.Add(timeLabel);
             details.Children.Add(dateRow);
 
