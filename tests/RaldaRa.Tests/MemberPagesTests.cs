@@ -86,6 +86,7 @@ namespace RaldaRa.Tests
             screen = phone.Do("tap editButton");
             Assert.StartsWith("== EditMemberProfilePage ==", screen);
             Assert.Contains("Entry EmailEntry: \"daniel.morgan@example.com\"", screen);
+            Assert.Contains("Picker CountryPicker: United States", screen);
 
             phone.Do("type EmailEntry daniel.morgan@example");
             screen = phone.Do("tap Save");
@@ -94,12 +95,14 @@ namespace RaldaRa.Tests
 
             phone.Do("type EmailEntry daniel.morgan@example.com");
             phone.Do("type PostalCodeEntry 62701");
+            phone.Do("pick CountryPicker 1");
             screen = phone.Do("tap Save");
             Assert.DoesNotContain("Please enter valid email", screen);
             Assert.Single(screen.Split('\n'), line => line.Contains("ALERT Profile successfully updated!"));
             screen = phone.Do("answer OK");
             Assert.StartsWith("== MemberProfilePage ==", screen);
             Assert.Contains("62701", screen);
+            Assert.Contains("Picker CountryPicker: Canada", phone.Do("tap editButton"));
         }
     }
 }

@@ -153,6 +153,7 @@ namespace RaldaRa.ViewModels
             OnPropertyChanged(nameof(IsUpdating));
             if (ValidateProfileForm())
             {
+                MemberProfile.AddressCntKey = SelectedCountry?.Value ?? MemberProfile.AddressCntKey;
                 var updatedProfile = await RaltenexAPIClient.UpdateMemberProfile(MemberProfile);
                 
                 // A non-empty LastName in the response counts as success. Anything else shows the

@@ -26,8 +26,10 @@ namespace RaldaRa.Views.MemberProfile
         {
             base.OnDisappearing();
             // Nothing opens above this page, so it is leaving for good; a page left subscribed would
-            // alert again on the next edit page's save.
+            // alert again on the next edit page's save, and one left bound would clear the shared country
+            // choice when the countries reload.
             MessagingCenter.Unsubscribe<MemberProfileViewModel>(this, "UpdateSuccessful");
+            BindingContext = null;
         }
 
         private async void Back_Button_Clicked(object sender, EventArgs e)
