@@ -119,13 +119,15 @@ namespace RaldaRa.Tests
         {
             var name = "Hope Chapel " + tag;
             Do("tap addChurchButton");
-            Do("type ChurchNameEntry " + name);
             Do("type EmailEntry office@hope.example");
             Do("type PhoneEntry (217) 555-0150");
             Do("type Address1Entry 12 Elm St");
             Do("type CityEntry Springfield");
             Do("type PostalCodeEntry 62702");
             Do("pick StatePicker 0");
+            Assert.Contains("Please fill in required fields.", Do("tap NextButton"));
+            Do("answer OK");
+            Do("type ChurchNameEntry " + name);
             Assert.IsType<AddPastorPage>(Page("tap NextButton"));
 
             Do("type PastorFirstNameEntry Ruth");
@@ -143,6 +145,7 @@ namespace RaldaRa.Tests
         {
             OpenChurch("Grace Community Church");
             Assert.IsType<EditChurchPage>(Page("tap editButton"));
+            Assert.Contains("ChurchNameEntry: \"Grace Community Church\"\nLabel: Email", phone.Screen);
             Do("type Address1Entry 77 Grace Way " + tag);
             Assert.Contains("Successfully saved church information.", Do("tap Save"));
             Assert.IsType<ChurchDetailPage>(Page("answer OK"));

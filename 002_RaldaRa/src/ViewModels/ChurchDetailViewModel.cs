@@ -292,6 +292,8 @@ namespace RaldaRa.ViewModels
                 OnPropertyChanged(nameof(Church));
                 OnPropertyChanged(nameof(HasPhoto));
                 OnPropertyChanged(nameof(HasPresentationScheduled));
+                ChurchName.Value = Church?.ChurchName;
+                OnPropertyChanged(nameof(ChurchName));
                 Email.Value = Church?.Email;
                 OnPropertyChanged(nameof(Email));
                 Address1.Value = Church?.AddressLine1;
@@ -726,7 +728,7 @@ namespace RaldaRa.ViewModels
 
         /// <summary>
         /// Copies the current values into the validatable fields and raises their notifications so
-        /// the page shows any errors. ChurchName is filled but plays no part in the result.
+        /// the page shows any errors.
         /// </summary>
         public bool ValidateChurchForm()
         {
@@ -759,7 +761,7 @@ namespace RaldaRa.ViewModels
             OnPropertyChanged(nameof(State));
             OnPropertyChanged(nameof(PostalCode));
             OnPropertyChanged(nameof(Phone));
-            if (Email.IsValid && Address1.IsValid && City.IsValid && State.IsValid && PostalCode.IsValid && Phone.IsValid)
+            if (ChurchName.IsValid && Email.IsValid && Address1.IsValid && City.IsValid && State.IsValid && PostalCode.IsValid && Phone.IsValid)
             {
                 return true;
             }
