@@ -254,6 +254,11 @@ namespace RaldaRa.Tests
             var screen = Do("tap Save");
             Assert.DoesNotContain("cardServiceDatePicker", screen);
             Assert.Contains(today, screen);
+
+            // A church with no display alerts once, not once more for each church opened before.
+            Do("back");
+            OpenChurch("Grace Community Church");
+            Assert.Single(Do("tap Service Card Display").Split('\n'), l => l.Contains("ALERT"));
         }
     }
 }

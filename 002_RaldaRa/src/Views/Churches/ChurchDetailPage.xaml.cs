@@ -14,9 +14,8 @@ namespace RaldaRa.Views.Churches
     {
         /// <summary>
         /// Builds the page for one church, identified by the selection string passed to the view
-        /// model's FetchChurch. The alert subscription is keyed to this page instance and to any
-        /// ChurchDetailViewModel sender, so it reacts to that message from every instance of the
-        /// view model.
+        /// model's FetchChurch. The alert subscription is keyed to this page instance and to its own
+        /// view model as sender, so a page left earlier does not answer another church's message.
         /// </summary>
         public ChurchDetailPage(string currentSelection)
         {
@@ -42,7 +41,7 @@ namespace RaldaRa.Views.Churches
                           "",
                           TranslationsService.GetText("gnThereIsNoRecordOfAGideoncardDisplayAtThisChurchPleaseUpdateYourRecordsAndTryAgain", "There is no record of a ValnenoCard display at this church. Please update your records and try again."),
                            TranslationsService.GetText("gnOK", "OK"));
-                });
+                }, (ChurchDetailViewModel)BindingContext);
             }
             catch (Exception ex)
             {
