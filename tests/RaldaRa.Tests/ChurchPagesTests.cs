@@ -221,7 +221,10 @@ namespace RaldaRa.Tests
             Assert.IsType<ChurchNotesListPage>(Page("tap Notes / Visits"));
             TapIcon("header_add_icon.png");
             Assert.IsType<AddChurchNotePage>(phone.Page);
+            Assert.Contains("All fields are required.", Do("tap AddButton"));
             Do("pick ChosenNoteType 0");
+            var visit = DateTime.Today.AddDays(-8);
+            Touch<DatePicker>(d => true, d => d.Date = visit);
             Touch<Editor>(e => true, e => e.Text = "Note" + tag + " spoke with the board");
             Assert.Contains("Successfully saved note / visit information.", Do("tap AddButton"));
             Assert.IsType<ChurchNotesListPage>(Page("answer OK"));
@@ -230,10 +233,11 @@ namespace RaldaRa.Tests
             Assert.Contains("spoke with the board", phone.Screen);
 
             Assert.IsType<EditChurchNotePage>(Page("tap editButton"));
+            Assert.DoesNotContain("All fields are required.", phone.Screen);
             Do("type Note" + tag + " Note" + tag + " met the pastor");
             Assert.Contains("Successfully saved note / visit information.", Do("tap AddButton"));
             Assert.IsType<ChurchNotesListPage>(Page("answer OK"));
-            Assert.Contains("met the pastor", phone.Screen);
+            Assert.Contains(visit.ToString("MMMM d, yyyy") + " | Note" + tag + " met the pastor", phone.Screen);
         }
 
         [Fact]

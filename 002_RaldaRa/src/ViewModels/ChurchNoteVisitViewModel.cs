@@ -202,7 +202,7 @@ namespace RaldaRa.ViewModels
 
         public void SetNoteForEditing()
         {
-            _selectedNoteDate = SelectedNote.NteDate;
+            _selectedNoteDate = SelectedNote.NteContactDate;
             _selectedNoteType = NoteTypes.IndexOf(SelectedNote.NteSubject);
             _noteText = SelectedNote.NteNote;
             OnPropertyChanged("SelectedNoteDate");
@@ -266,7 +266,9 @@ namespace RaldaRa.ViewModels
             else
             {
                 _noteErrorMessageIsVisible = false;
+                _noteRequiredMessageIsVisible = false;
                 OnPropertyChanged("NoteErrorMessageIsVisible");
+                OnPropertyChanged("NoteRequiredMessageIsVisible");
 
                 return true;
             }
@@ -277,10 +279,12 @@ namespace RaldaRa.ViewModels
             _selectedNoteDate = DateTime.Today;
             _noteText = "";
             _selectedNoteType = -1;
+            _noteRequiredMessageIsVisible = false;
 
             OnPropertyChanged("SelectedNoteDate");
             OnPropertyChanged("NoteText");
             OnPropertyChanged("SelectedNoteType");
+            OnPropertyChanged("NoteRequiredMessageIsVisible");
         }
     }
 }
