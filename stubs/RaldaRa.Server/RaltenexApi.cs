@@ -221,7 +221,7 @@ namespace RaldaRa.Server
             api.MapGet("/states/{stateKey}/members", (string stateKey) => MemberList(store, "_state_key", stateKey));
         }
 
-        /// <summary>The categories of one section with the items for the day (an item without days is for every day).</summary>
+        /// <summary>The categories of one section that have items for the day, with those items (an item without days is for every day).</summary>
         static JsonArray Categories(JsonNode section, int day)
         {
             var categories = new JsonArray();
@@ -230,7 +230,8 @@ namespace RaldaRa.Server
                 var items = category["items"].AsArray().OfType<JsonObject>()
                     .Where(i => i["days"] == null || i["days"].AsArray().Any(d => (int)d == day))
                     .Select(i => (JsonNode)Defaults(new JsonObject { ["title"] = S(i, "title"), ["request"] = S(i, "request"), ["ind"] = S(i, "ind") }, ("path", null)));
-                categories.Add(new JsonObject { ["category"] = S(category, "category"), ["items"] = new JsonArray(items.ToArray()) });
+                if (items.Any())
+                    categories.Add(new JsonObject { ["category"] = S(category, "category"), ["items"] = new JsonArray(items.ToArray()) });
             }
             return categories;
         }

@@ -108,6 +108,12 @@ namespace RaldaRa.Tests
             Assert.Contains("mainHeaderCalendarButton: " + MonthAndDay(otherDay), screen);
             Assert.Contains("Camp / Camp Members\nLabel: " + members[(otherDay.Day - 1) % 3] + "\n", screen);
             Assert.Single(phone.Page.Descendants().OfType<Label>(), l => l.Text == "Ruth Hayes");
+
+            // The camp's auxiliary has a prayer on the 5th only: its group goes with the next day.
+            View<DatePicker>(phone).Date = new DateTime(otherDay.Year, otherDay.Month, 5);
+            Assert.Contains("Label: Camp / Camp Auxiliary", phone.Do(""));
+            View<DatePicker>(phone).Date = new DateTime(otherDay.Year, otherDay.Month, 6);
+            Assert.DoesNotContain("Camp Auxiliary", phone.Do(""));
         }
 
         [Fact]

@@ -207,15 +207,15 @@ namespace RaldaRa.ViewModels
                 Items = new ObservableCollection<PrayerFetchResponse.Item>()
             };
 
-            // Only the groups raised here are refreshed on the page at once; CampMiscPrayers,
-            // StateMiscPrayers and StateOtherPrayers are announced only when FormatPrayers fills
-            // them.
             OnPropertyChanged("CampMemberPrayers");
             OnPropertyChanged("CampChurchPrayers");
+            OnPropertyChanged("CampMiscPrayers");
             OnPropertyChanged("CampSpecialPrayers");
             OnPropertyChanged("StateWidowPrayers");
             OnPropertyChanged("StateOfficerPrayers");
             OnPropertyChanged("StateVariablePrayers");
+            OnPropertyChanged("StateMiscPrayers");
+            OnPropertyChanged("StateOtherPrayers");
             OnPropertyChanged("StateSpecialPrayers");
             OnPropertyChanged("HeadquartersInternationalPrayers");
             OnPropertyChanged("HeadquartersSpecialPrayers");
