@@ -8,6 +8,9 @@ namespace RaldaRa.Views.Churches
     {
         private sealed partial class fo
         {
+            // The elements whose resources are searched before the application's (the page).
+            internal object[] parentValues;
+
             /// <summary>
             /// Builds the card as outer padding, then a rounded frame, then a vertical stack of
             /// header row, divider, street line and locality row.
@@ -104,7 +107,10 @@ namespace RaldaRa.Views.Churches
                     if (parent is VisualElement element && element.Resources != null && element.Resources.TryGetValue(key, out object value))
                         return value;
                 }
-                return Application.Current.Resources[key];
+                // The device styles hold OnPlatform<T> entries, which only XAML unwraps; the sizes
+                // read here are doubles.
+                object entry = Application.Current.Resources[key];
+                return entry is OnPlatform<double> size ? (double)size : entry;
             }
         }
     }
