@@ -312,8 +312,7 @@ namespace RaldaRa.Device
         {
             if (target.Item is Pin pin)
             {
-                if (!pin.SendMarkerClick())
-                    pin.SendInfoWindowClick();
+                pin.SendInfoWindowClick();
                 return;
             }
             if (target.Item != null)

@@ -614,8 +614,7 @@ namespace RaldaRa.Server
                 }
             });
 
-            api.MapPost("/presentations", async (HttpRequest request) => SavePresentation(store, null, await Body(request)));
-            api.MapPut("/presentations/{mtgKey}", async (string mtgKey, HttpRequest request) => SavePresentation(store, mtgKey, await Body(request)));
+            api.MapPost("/presentations", async (HttpRequest request) => SavePresentation(store, await Body(request)));
         }
 
         static (JsonObject Church, JsonObject Presentation) FindPresentation(Store store, string mtgKey)
@@ -629,8 +628,8 @@ namespace RaldaRa.Server
             return (null, null);
         }
 
-        /// <summary>Schedules (mtgKey null) or changes a presentation sent as a MeetingTimeIndividual.</summary>
-        static IResult SavePresentation(Store store, string mtgKey, JsonNode body)
+        /// <summary>Schedules a presentation sent as a MeetingTimeIndividual.</summary>
+        static IResult SavePresentation(Store store, JsonNode body)
         {
             var meeting = body?["mti_meeting"];
             var times = body?["mti_time_x_speaker"]?.AsArray().OfType<JsonObject>().ToList() ?? new List<JsonObject>();
@@ -641,9 +640,7 @@ namespace RaldaRa.Server
                 var slots = times.Select(t => Find(Items(church, "_services"), "cti_key", S(t, "cts_cti_key"))).ToList();
                 if (slots.Contains(null))
                     return Error(400, "cts_cti_key must name a service time of the church.");
-                var presentation = mtgKey == null ? new JsonObject { ["mtg_key"] = NewKey(), ["status"] = "Scheduled" } : Find(Items(church, "_presentations"), "mtg_key", mtgKey);
-                if (presentation == null)
-                    return Error(404, "Unknown presentation.");
+                var presentation = new JsonObject { ["mtg_key"] = NewKey(), ["status"] = "Scheduled" };
                 var time = DateTime.TryParse(S(slots[0], "service_time"), CultureInfo.InvariantCulture, DateTimeStyles.None, out var slotTime) ? slotTime.TimeOfDay : TimeSpan.Zero;
                 presentation["date"] = IsoDate(D(meeting, "mtg_start_date").Date + time);
                 presentation["note"] = S(meeting, "mtg_note");
@@ -652,9 +649,8 @@ namespace RaldaRa.Server
                     ["cti_key"] = S(t, "cts_cti_key"), ["speaker_ind_key"] = S(t, "cts_speaker_ind_key"),
                     ["speaker"] = S(Member(store, S(t, "cts_speaker_ind_key")), "formal_name"), ["minutes"] = t["cts_speaking_time"]?.DeepClone(), ["media_key"] = S(t, "cts_mia_key")
                 }).ToArray());
-                if (mtgKey == null)
-                    Items(church, "_presentations").Add(presentation);
-                return mtgKey == null ? Send(new JsonObject { ["mtg_key"] = S(presentation, "mtg_key") }, 201) : Results.Ok();
+                Items(church, "_presentations").Add(presentation);
+                return Send(new JsonObject { ["mtg_key"] = S(presentation, "mtg_key") }, 201);
             });
         }
 

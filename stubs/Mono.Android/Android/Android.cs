@@ -34,15 +34,7 @@ namespace Android.Content
 				JNIEnv.DeleteLocalRef (native_packageName);
 			}
 		}
-		static IntPtr id_ctor, id_getPackageName;
-
-		public string PackageName {
-			get {
-				if (id_getPackageName == IntPtr.Zero)
-					id_getPackageName = JNIEnv.GetMethodID (class_ref, "getPackageName", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPackageName), JniHandleOwnership.TransferLocalRef);
-			}
-		}
+		static IntPtr id_ctor;
 
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
@@ -67,23 +59,6 @@ namespace Android.Net
 
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
-		}
-
-		static IntPtr id_parse;
-
-		/// <summary>The Uri of a link's text (android.net.Uri.parse).</summary>
-		public static unsafe Uri Parse (string uriString)
-		{
-			if (id_parse == IntPtr.Zero)
-				id_parse = JNIEnv.GetStaticMethodID (class_ref, "parse", "(Ljava/lang/String;)Landroid/net/Uri;");
-			IntPtr native_uriString = JNIEnv.NewString (uriString);
-			try {
-				JValue* args = stackalloc JValue [1];
-				args [0] = new JValue (native_uriString);
-				return Java.Lang.Object.GetObject<Uri> (JNIEnv.CallStaticObjectMethod (class_ref, id_parse, args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_uriString);
-			}
 		}
 
 		protected override IntPtr ThresholdClass {
@@ -111,7 +86,7 @@ namespace Android.OS
 		{
 		}
 
-		static IntPtr id_ctor, id_putString, id_getString;
+		static IntPtr id_ctor;
 
 		public Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -119,37 +94,6 @@ namespace Android.OS
 				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-		}
-
-		public unsafe void PutString (string key, string value)
-		{
-			if (id_putString == IntPtr.Zero)
-				id_putString = JNIEnv.GetMethodID (class_ref, "putString", "(Ljava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_key = JNIEnv.NewString (key);
-			IntPtr native_value = JNIEnv.NewString (value);
-			try {
-				JValue* args = stackalloc JValue [2];
-				args [0] = new JValue (native_key);
-				args [1] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (Handle, id_putString, args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_key);
-				JNIEnv.DeleteLocalRef (native_value);
-			}
-		}
-
-		public unsafe string GetString (string key)
-		{
-			if (id_getString == IntPtr.Zero)
-				id_getString = JNIEnv.GetMethodID (class_ref, "getString", "(Ljava/lang/String;)Ljava/lang/String;");
-			IntPtr native_key = JNIEnv.NewString (key);
-			try {
-				JValue* args = stackalloc JValue [1];
-				args [0] = new JValue (native_key);
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getString, args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_key);
-			}
 		}
 
 		protected override IntPtr ThresholdClass {
@@ -177,14 +121,7 @@ namespace Android.Text
 		{
 		}
 
-		static IntPtr id_length, id_getSpans, id_getSpanStart, id_getSpanEnd;
-
-		public int Length ()
-		{
-			if (id_length == IntPtr.Zero)
-				id_length = JNIEnv.GetMethodID (class_ref, "length", "()I");
-			return JNIEnv.CallIntMethod (Handle, id_length);
-		}
+		static IntPtr id_getSpans, id_getSpanStart;
 
 		/// <summary>The spans of the given Java class over start..end, each as its most specific managed wrapper.</summary>
 		public unsafe Java.Lang.Object [] GetSpans (int start, int end, Java.Lang.Class type)
@@ -201,11 +138,6 @@ namespace Android.Text
 		public int GetSpanStart (Java.Lang.Object what)
 		{
 			return SpanIndex (ref id_getSpanStart, "getSpanStart", what);
-		}
-
-		public int GetSpanEnd (Java.Lang.Object what)
-		{
-			return SpanIndex (ref id_getSpanEnd, "getSpanEnd", what);
 		}
 
 		unsafe int SpanIndex (ref IntPtr id, string name, Java.Lang.Object what)

@@ -10,7 +10,7 @@ namespace Java.Util
 	public class LinkedList : Java.Lang.Object
 	{
 		static IntPtr java_class_handle;
-		static IntPtr id_ctor, id_add, id_get, id_size;
+		static IntPtr id_ctor, id_add, id_get;
 
 		internal static IntPtr class_ref {
 			get { return JNIEnv.FindClass ("java/util/LinkedList", ref java_class_handle); }
@@ -53,13 +53,6 @@ namespace Java.Util
 			args [0] = new JValue (index);
 			return Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get, args), JniHandleOwnership.TransferLocalRef);
 		}
-
-		public int Size ()
-		{
-			if (id_size == IntPtr.Zero)
-				id_size = JNIEnv.GetMethodID (class_ref, "size", "()I");
-			return JNIEnv.CallIntMethod (Handle, id_size);
-		}
 	}
 }
 
@@ -69,7 +62,6 @@ namespace Java.Util.Regex
 	public sealed class Pattern : Java.Lang.Object
 	{
 		static IntPtr java_class_handle;
-		static IntPtr id_pattern;
 
 		internal static IntPtr class_ref {
 			get { return JNIEnv.FindClass ("java/util/regex/Pattern", ref java_class_handle); }
@@ -85,14 +77,6 @@ namespace Java.Util.Regex
 
 		protected override Type ThresholdType {
 			get { return typeof (Pattern); }
-		}
-
-		/// <summary>The regular expression the pattern was compiled from.</summary>
-		public string InvokePattern ()
-		{
-			if (id_pattern == IntPtr.Zero)
-				id_pattern = JNIEnv.GetMethodID (class_ref, "pattern", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_pattern), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

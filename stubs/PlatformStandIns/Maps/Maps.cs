@@ -1,11 +1,9 @@
 // Stand-in for Xamarin.Forms.Maps (the phone's map view and geocoder): Position, Pin, PinType, MapSpan,
-// Distance, MapType and a Map view that keeps its pins (from Pins or ItemsSource/ItemTemplate) and the
-// region it was moved to. Geocoding prints the address asked and finds nothing (no map service here).
+// Distance and a Map view that keeps its pins. Geocoding prints the address asked and finds nothing
+// (no map service here).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Collections.Specialized;
 using System.Linq;
 using System.Threading.Tasks;
 
@@ -26,11 +24,8 @@ namespace Xamarin.Forms.Maps
 
     public enum PinType { Generic, Place, SavedPin, SearchResult }
 
-    public enum MapType { Street, Satellite, Hybrid }
-
     public class PinClickedEventArgs : EventArgs
     {
-        public bool HideInfoWindow { get; set; }
     }
 
     public class Pin : Element
@@ -45,22 +40,12 @@ namespace Xamarin.Forms.Maps
         public string Address { get => (string)GetValue(AddressProperty); set => SetValue(AddressProperty, value); }
         public string Label { get => (string)GetValue(LabelProperty); set => SetValue(LabelProperty, value); }
 
-        public event EventHandler<PinClickedEventArgs> MarkerClicked;
         public event EventHandler<PinClickedEventArgs> InfoWindowClicked;
 
-        // What the phone's map calls when the user taps the pin or its info window.
-        public bool SendMarkerClick()
+        // What the phone's map calls when the user taps the pin's info window.
+        public void SendInfoWindowClick()
         {
-            var args = new PinClickedEventArgs();
-            MarkerClicked?.Invoke(this, args);
-            return args.HideInfoWindow;
-        }
-
-        public bool SendInfoWindowClick()
-        {
-            var args = new PinClickedEventArgs();
-            InfoWindowClicked?.Invoke(this, args);
-            return args.HideInfoWindow;
+            InfoWindowClicked?.Invoke(this, new PinClickedEventArgs());
         }
     }
 
@@ -79,8 +64,6 @@ namespace Xamarin.Forms.Maps
         public double Kilometers => Meters / metersPerKilometer;
 
         public static Distance FromMiles(double miles) => new Distance(miles * metersPerMile);
-        public static Distance FromMeters(double meters) => new Distance(meters);
-        public static Distance FromKilometers(double kilometers) => new Distance(kilometers * metersPerKilometer);
     }
 
     public sealed class MapSpan
@@ -97,7 +80,6 @@ namespace Xamarin.Forms.Maps
         public Position Center { get; }
         public double LatitudeDegrees { get; }
         public double LongitudeDegrees { get; }
-        public Distance Radius => Distance.FromKilometers(LatitudeDegrees * Math.PI / 180 * earthRadiusKm / 2);
 
         public static MapSpan FromCenterAndRadius(Position center, Distance radius)
         {
@@ -109,77 +91,13 @@ namespace Xamarin.Forms.Maps
 
     public class Map : View
     {
-        public static readonly BindableProperty MapTypeProperty = BindableProperty.Create(nameof(MapType), typeof(MapType), typeof(Map), default(MapType));
-        public static readonly BindableProperty IsShowingUserProperty = BindableProperty.Create(nameof(IsShowingUser), typeof(bool), typeof(Map), default(bool));
-        public static readonly BindableProperty HasScrollEnabledProperty = BindableProperty.Create(nameof(HasScrollEnabled), typeof(bool), typeof(Map), true);
-        public static readonly BindableProperty HasZoomEnabledProperty = BindableProperty.Create(nameof(HasZoomEnabled), typeof(bool), typeof(Map), true);
-        public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(Map), null,
-            propertyChanged: (b, o, n) => ((Map)b).OnItemsSourceChanged((IEnumerable)o, (IEnumerable)n));
-        public static readonly BindableProperty ItemTemplateProperty = BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(Map), null,
-            propertyChanged: (b, o, n) => ((Map)b).CreatePinsFromItems());
-
         readonly ObservableCollection<Pin> pins = new ObservableCollection<Pin>();
-
-        public Map()
-        {
-        }
-
-        public Map(MapSpan region)
-        {
-            MoveToRegion(region);
-        }
-
-        public MapType MapType { get => (MapType)GetValue(MapTypeProperty); set => SetValue(MapTypeProperty, value); }
-        public bool IsShowingUser { get => (bool)GetValue(IsShowingUserProperty); set => SetValue(IsShowingUserProperty, value); }
-        public bool HasScrollEnabled { get => (bool)GetValue(HasScrollEnabledProperty); set => SetValue(HasScrollEnabledProperty, value); }
-        public bool HasZoomEnabled { get => (bool)GetValue(HasZoomEnabledProperty); set => SetValue(HasZoomEnabledProperty, value); }
-        public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
-        public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
 
         public IList<Pin> Pins => pins;
 
-        public MapSpan VisibleRegion { get; private set; }
-
+        // The phone's map would show the region; no map is drawn here.
         public void MoveToRegion(MapSpan mapSpan)
         {
-            VisibleRegion = mapSpan ?? throw new ArgumentNullException(nameof(mapSpan));
-            OnPropertyChanged(nameof(VisibleRegion));
-        }
-
-        void OnItemsSourceChanged(IEnumerable oldItems, IEnumerable newItems)
-        {
-            if (oldItems is INotifyCollectionChanged oldNotifying)
-                oldNotifying.CollectionChanged -= OnItemsChanged;
-            if (newItems is INotifyCollectionChanged newNotifying)
-                newNotifying.CollectionChanged += OnItemsChanged;
-            CreatePinsFromItems();
-        }
-
-        void OnItemsChanged(object sender, NotifyCollectionChangedEventArgs e) => CreatePinsFromItems();
-
-        // Each item becomes a pin: through ItemTemplate when there is one, else the item itself when it is a Pin.
-        void CreatePinsFromItems()
-        {
-            if (ItemsSource == null)
-                return;
-            pins.Clear();
-            foreach (var item in ItemsSource.Cast<object>().ToList())
-            {
-                Pin pin;
-                if (ItemTemplate != null)
-                {
-                    var template = ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, this) : ItemTemplate;
-                    pin = template.CreateContent() as Pin;
-                    if (pin != null)
-                        pin.BindingContext = item;
-                }
-                else
-                {
-                    pin = item as Pin;
-                }
-                if (pin != null)
-                    pins.Add(pin);
-            }
         }
     }
 

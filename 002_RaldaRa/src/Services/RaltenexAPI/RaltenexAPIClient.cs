@@ -390,8 +390,8 @@ namespace RaldaRa.Services
         }
 
         /// <summary>
-        /// Schedules a presentation (no MtgKey) or changes one, sent as the meeting with its
-        /// service-time speaker; the signed-in member speaks.
+        /// Schedules a presentation, sent as the meeting with its service-time speaker; the
+        /// signed-in member speaks.
         /// </summary>
         public static async Task<bool> SavePresentation(PresentationForUpsert presentation)
         {
@@ -427,9 +427,7 @@ namespace RaldaRa.Services
                 },
                 mti_mxi = new List<MeetingXInd>()
             };
-            return presentation.MtgKey == null
-                ? await SendAsync(HttpMethod.Post, "api/presentations", meeting)
-                : await SendAsync(HttpMethod.Put, $"api/presentations/{presentation.MtgKey}", meeting);
+            return await SendAsync(HttpMethod.Post, "api/presentations", meeting);
         }
 
         #endregion

@@ -52,11 +52,6 @@ public class SpannableString implements CharSequence {
         return i < 0 ? -1 : ranges.get(i)[0];
     }
 
-    public int getSpanEnd(Object what) {
-        int i = spans.indexOf(what);
-        return i < 0 ? -1 : ranges.get(i)[1];
-    }
-
     @Override
     public int length() { return text.length(); }
 
