@@ -12,7 +12,6 @@ using RaldaRa.Views.Events;
 
 namespace RaldaRa.Views.Dashboard
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DashboardPage : ContentPage
     {
         /// <summary>

@@ -2,11 +2,9 @@ using System;
 using System.Threading.Tasks;
 using RaldaRa.ViewModels;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace RaldaRa.Views.PrayerCalendar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PrayerCenterPage : ContentPage
     {
         readonly uint duration = 600;
