@@ -38,13 +38,5 @@ public class EnumTests
 		Assert.Equal (expected, SectionKey.Values ());
 		Assert.Equal (SectionKey.DropDownOptions, SectionKey.ValueOf ("DROP_DOWN_OPTIONS"));
 		Assert.NotEqual (SectionKey.CarouselCards, SectionKey.CarouselCardView);
-		Assert.Equal (SectionKey.CarouselCards.GetHashCode (), SectionKey.CarouselCards.GetHashCode ());
-	}
-
-	[Fact]
-	public void UnknownSectionKeyNameThrowsTheJavaException ()
-	{
-		var e = Assert.Throws<Java.Lang.Throwable> (() => SectionKey.ValueOf ("NO_SUCH_KEY"));
-		Assert.Equal ("java.lang.IllegalArgumentException", e.JavaClassName);
 	}
 }

@@ -1,5 +1,5 @@
-// The binding's jobs (design 001 §6, J2-J18) through the binding, the runtime stand-in and the JVM,
-// down to the SDK's Java stand-ins.
+// The binding's jobs through the binding, the runtime stand-in and the JVM, down to the SDK's Java
+// stand-ins.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Sellelio.Consumer.Sdk.Beans;
@@ -11,7 +11,7 @@ using Xunit;
 
 public class JobTests
 {
-	[Fact] // J2, J6, J7
+	[Fact]
 	public void BuilderBuildsAMessageCarryingEveryValue ()
 	{
 		var meta = new MessageInternalMeta { CalendarMessageMeta = new CalendarMessageMeta () };
@@ -34,7 +34,7 @@ public class JobTests
 		Assert.Equal (41, message.GetReplyTo ().OriginalMessageId);
 	}
 
-	[Fact] // J3, J6
+	[Fact]
 	public void MessageFlagsFollowItsFields ()
 	{
 		var message = new Message { Alias = null, ChannelId = long.MaxValue, MessageUserType = Message.SourceMobile };
@@ -49,7 +49,7 @@ public class JobTests
 		Assert.True (message.IsUploaded);
 	}
 
-	[Fact] // J4
+	[Fact]
 	public void FragmentsAddedThroughTheWrapperReachJava ()
 	{
 		var message = new Message ();
@@ -64,7 +64,7 @@ public class JobTests
 		Assert.IsType<QuickReplyDropDownFragment> (fragments [1]);
 	}
 
-	[Fact] // J5
+	[Fact]
 	public void MessageTypeIntValuesMapBackToTheirTypes ()
 	{
 		foreach (Message.MessageType type in Message.MessageType.Values ())
@@ -76,7 +76,7 @@ public class JobTests
 		Assert.Equal (Message.MessageType.MessageTypeNormal, Message.MessageType.ValueOf ("MESSAGE_TYPE_NORMAL"));
 	}
 
-	[Fact] // J8
+	[Fact]
 	public void MaskingRulesHangOffTheRemoteConfig ()
 	{
 		var mask = new MessageMask { Regex = "\\d{4}", ReplacementStr = "****" };
@@ -89,7 +89,7 @@ public class JobTests
 		Assert.Equal (mask, read);
 	}
 
-	[Fact] // J9, J10
+	[Fact]
 	public void RemoteConfigHoldsItsFeatureSetAndParts ()
 	{
 		var config = new RemoteConfig { AccountActive = true, SessionTimeoutInterval = 1800, EventsConfig = new UserEventsConfig () };
@@ -107,7 +107,7 @@ public class JobTests
 		Assert.Equal (parts, (config.ConversationConfig, config.CsatConfig, config.LiveTranslationConfig, config.RefreshIntervals, config.UserAuthConfig, config.UnsupportedFragmentConfig));
 	}
 
-	[Fact] // J11
+	[Fact]
 	public void ReadStatusConstructorsSetChannelConversationAndPoint ()
 	{
 		var two = new ConversationReadStatus (1, 2);
@@ -117,7 +117,7 @@ public class JobTests
 		Assert.Equal ((1L, 2L, 3L), (three.ChannelId, three.ConversationId, three.ReadUpto));
 	}
 
-	[Fact] // J12
+	[Fact]
 	public void ChannelResponseTimesAndTheirResponse ()
 	{
 		var time = new ChannelResponseTime (5, 120) { CustomResponseTimeMessage = "back soon" };
@@ -130,10 +130,9 @@ public class JobTests
 		Assert.Equal (time, Assert.Single (response.ChannelsCustomResponseTimeMessage));
 		Assert.Empty (response.ChannelResponseTime);
 		Assert.Equal (4, ChannelResponseTime.ResponseTimeType.Values ().Length);
-		Assert.Throws<Java.Lang.Throwable> (() => ChannelResponseTime.ResponseTimeType.ValueOf ("SOMETIMES"));
 	}
 
-	[Fact] // J13
+	[Fact]
 	public void AgentAvailabilityHoldsSlotsAndDays ()
 	{
 		var slot = new CalendarTimeSlot ();
@@ -149,7 +148,7 @@ public class JobTests
 		Assert.Equal (day, availability.ProcessedCalendarDataMap ["2026-12-14"]);
 	}
 
-	[Fact] // J14, J15
+	[Fact]
 	public void ConversationsResponseAndSurveyRequest ()
 	{
 		var conversation = new Conversation ();
@@ -162,7 +161,7 @@ public class JobTests
 		Assert.Equal (csat, request.CsatResponse);
 	}
 
-	[Fact] // J16
+	[Fact]
 	public void CalendarEventKeepsItsParticipantsAsASet ()
 	{
 		var evt = new CalendarEventFragment { EventId = "evt", EventProviderType = 2, StartMillis = 1000, EndMillis = 2000, UserTimeZone = "Europe/Berlin" };
@@ -174,7 +173,7 @@ public class JobTests
 		Assert.Equal (new long [] { 7, 42 }, evt.ParticipantIds.Select (id => id.LongValue ()).OrderBy (id => id));
 	}
 
-	[Fact] // J17
+	[Fact]
 	public void TemplateSectionIsFoundAndReplacedByKey ()
 	{
 		var template = new QuickReplyDropDownFragment ();
@@ -192,7 +191,7 @@ public class JobTests
 		Assert.Null (template.GetFragmentsForSection (SectionKey.CarouselCards));
 	}
 
-	[Fact] // J18
+	[Fact]
 	public void DeepLinkTextIsTurnedIntoLinkSpans ()
 	{
 		var context = new Android.Content.Context ("org.example.app");

@@ -192,6 +192,7 @@ namespace RaldaRa.Tests
             Assert.Contains("First Baptist Church", screen, StringComparison.OrdinalIgnoreCase);
             Assert.Contains("12", screen);
             Assert.Contains("Video", screen);
+            Assert.Contains("Daniel Morgan", screen); // the signed-in member speaks
         }
 
         [Fact]

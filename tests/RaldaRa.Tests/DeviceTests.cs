@@ -3,8 +3,8 @@ using System.IO;
 using System.Threading.Tasks;
 using RaldaRa.Device;
 using RaldaRa.Server;
+using RaldaRa.Services;
 using RaldaRa.Views.Dashboard;
-using RaldaRa.Views.LandingPage;
 using RaldaRa.Views.Login;
 using Xamarin.Essentials;
 using Xunit;
@@ -40,17 +40,6 @@ namespace RaldaRa.Tests
             phone.Do("type passwordEntry " + password);
             phone.Do("tap loginButton");
             return phone;
-        }
-
-        [Fact]
-        public void SignIn_WithNoStoredSession_OpensTheLoginPage()
-        {
-            var phone = Started();
-            Assert.IsType<LandingPage>(phone.Page);
-
-            phone.Do("tap SignInButton");
-
-            Assert.IsType<LoginPage>(phone.Page);
         }
 
         [Fact]
@@ -93,6 +82,22 @@ namespace RaldaRa.Tests
 
             Assert.IsType<LoginPage>(phone.Page);
             Assert.Null(await SecureStorage.GetAsync("Token"));
+        }
+
+        [Fact]
+        public async Task Session_LostFromMemory_ResumesFromTheStoredToken_AndLogoutClearsEveryKey()
+        {
+            LoggedIn();
+
+            // A restart forgets the session in memory; the stored token resumes it.
+            RaltenexAPIClient.ClearLoginResponse();
+            Assert.Null(await RaltenexAPIClient.GetUserDetail());
+            await RaltenexAPIClient.GetToken();
+            Assert.Equal("1d000000-0000-0000-0000-000000000001", (await RaltenexAPIClient.GetUserDetail()).IndKey);
+
+            await RaltenexAPIClient.LogoutAsync();
+            foreach (var key in new[] { "Token", "TokenExpires", "MemberKey", "CampKey", "StateKey", "LanguageKey", "FullName", "ShouldShowExpiredMessage" })
+                Assert.Null(await SecureStorage.GetAsync(key));
         }
 
         [Fact]
