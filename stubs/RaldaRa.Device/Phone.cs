@@ -60,7 +60,8 @@ namespace RaldaRa.Device
             var settings = new[] { "RALTENEX_API_URL", "BIBLE_API_URL", "TRANSLATION_API_URL" };
             if (settings.Any(s => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(s))))
             {
-                RaldaRa.Server.StandInServer.Start();
+                // The server keeps the tokens it issues beside the phone's storage file, so they outlive a restart.
+                RaldaRa.Server.StandInServer.Start(System.IO.Path.ChangeExtension(StandInStore.FilePath, ".tokens.json"));
                 var urls = new[] { RaldaRa.Server.StandInServer.RaltenexApiUrl, RaldaRa.Server.StandInServer.BibleApiUrl, RaldaRa.Server.StandInServer.TranslationApiUrl };
                 for (var i = 0; i < settings.Length; i++)
                     if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(settings[i])))

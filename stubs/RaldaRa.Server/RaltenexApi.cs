@@ -28,6 +28,7 @@ namespace RaldaRa.Server
                     var token = Guid.NewGuid().ToString("N") + Guid.NewGuid().ToString("N");
                     var issued = DateTime.UtcNow;
                     store.Tokens[token] = (S(account, "userName"), issued + lifetime);
+                    store.SaveTokens();
                     return Send(new JsonObject
                     {
                         ["access_token"] = token, ["token_type"] = "bearer", ["expires_in"] = (int)lifetime.TotalSeconds,
@@ -70,7 +71,11 @@ namespace RaldaRa.Server
         {
             api.MapPost("/account/logout", (HttpRequest request) =>
             {
-                store.Tokens.TryRemove(request.Headers.Authorization.ToString().Substring(7).Trim(), out _);
+                lock (store)
+                {
+                    store.Tokens.TryRemove(request.Headers.Authorization.ToString().Substring(7).Trim(), out _);
+                    store.SaveTokens();
+                }
                 return Results.NoContent();
             });
 

@@ -1,6 +1,7 @@
 // Stand-in for the app's three web services: the Raltenex API (the ministry's own back end), the Bible
 // API (the DBT v4 routes the app calls) and the translations API, all served on one 127.0.0.1 base.
-// This file: hosting (command line or in process), the data file and the JSON helpers the routes share.
+// This file: hosting (command line or in process), the data file, the issued tokens (in a file when started in
+// process, so they outlive a restart as a real server's do) and the JSON helpers the routes share.
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Text.Json;
@@ -31,14 +32,15 @@ namespace RaldaRa.Server
             Build(args, quiet: false).Run();
         }
 
-        /// <summary>Starts the server once per process on a free loopback port and returns its base URL.</summary>
-        public static string Start()
+        /// <summary>Starts the server once per process on a free loopback port and returns its base URL; the tokens
+        /// it issues are kept in tokensFile, if given.</summary>
+        public static string Start(string tokensFile = null)
         {
             lock (gate)
             {
                 if (running == null)
                 {
-                    var app = Build(new[] { "--urls", "http://127.0.0.1:0" }, quiet: true);
+                    var app = Build(new[] { "--urls", "http://127.0.0.1:0" }, quiet: true, tokensFile);
                     app.StartAsync().GetAwaiter().GetResult();
                     BaseUrl = app.Urls.First().TrimEnd('/');
                     running = app;
@@ -47,13 +49,13 @@ namespace RaldaRa.Server
             }
         }
 
-        static WebApplication Build(string[] args, bool quiet)
+        static WebApplication Build(string[] args, bool quiet, string tokensFile = null)
         {
             var builder = WebApplication.CreateSlimBuilder(args);
             if (quiet)
                 builder.Logging.ClearProviders();
             var app = builder.Build();
-            var store = new Store(Path.Combine(AppContext.BaseDirectory, "raldara-data.json"));
+            var store = new Store(Path.Combine(AppContext.BaseDirectory, "raldara-data.json"), tokensFile);
             RaltenexApi.Map(app, store);
             BibleAndTranslationApis.Map(app, store);
             return app;
@@ -62,20 +64,36 @@ namespace RaldaRa.Server
 
     /// <summary>
     /// The data file in memory (its {today+N} / {today-NTHH:mm} tokens turned into dates at load) and
-    /// the bearer tokens issued. Routes lock the store while they read or change it.
+    /// the bearer tokens issued (read from and saved to the tokens file, if any). Routes lock the store while they
+    /// read or change it.
     /// </summary>
     public sealed class Store
     {
         public readonly JsonObject Data;
         public readonly ConcurrentDictionary<string, (string User, DateTime Expires)> Tokens = new();
+        readonly string tokensFile;
 
-        public Store(string path)
+        public Store(string path, string tokensFile)
         {
+            this.tokensFile = tokensFile;
+            if (File.Exists(tokensFile))
+                foreach (var (token, session) in JsonNode.Parse(File.ReadAllText(tokensFile)).AsObject())
+                    Tokens[token] = (Json.S(session, "user"), Json.D(session, "expires"));
             var text = Regex.Replace(File.ReadAllText(path), @"\{today([+-]\d+)?(?:T(\d\d:\d\d))?\}", m =>
                 DateTime.Today.AddDays(m.Groups[1].Success ? int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) : 0)
                     .Add(m.Groups[2].Success ? TimeSpan.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) : TimeSpan.Zero)
                     .ToString(Json.Iso, CultureInfo.InvariantCulture));
             Data = JsonNode.Parse(text).AsObject();
+        }
+
+        /// <summary>Writes the tokens not yet expired (UTC expiry) to the tokens file; call with the store locked.</summary>
+        public void SaveTokens()
+        {
+            if (tokensFile == null)
+                return;
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(tokensFile)));
+            File.WriteAllText(tokensFile, new JsonObject(Tokens.Where(t => t.Value.Expires > DateTime.UtcNow).Select(t => KeyValuePair.Create(t.Key,
+                (JsonNode)new JsonObject { ["user"] = t.Value.User, ["expires"] = Json.IsoDate(t.Value.Expires) }))).ToJsonString());
         }
 
         public JsonArray List(string name) => Data[name].AsArray();

@@ -5,8 +5,12 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+
+// The phone stand-in keeps the in-process server's tokens beside this file.
+[assembly: InternalsVisibleTo("RaldaRa.Device")]
 
 namespace Xamarin.Essentials
 {
@@ -14,7 +18,7 @@ namespace Xamarin.Essentials
     {
         static readonly object gate = new object();
 
-        static string FilePath
+        internal static string FilePath
         {
             get
             {
