@@ -1,6 +1,8 @@
 // Stand-in for the two outside services the app reads: the Bible API (DBT v4: the book list of a Bible and
-// the verses of one chapter, here the public-domain KJV chapters the seeded daily readings name) and the
-// translations API (languages, the app's components and their elements in one language).
+// the verses of one chapter, here the chapters the seeded daily readings name in each public-domain version the
+// app offers: KJV, ASV, Reina-Valera 1909 as Debian's sword-text-sparv gives it, Louis Segond 1910, and the
+// Synodal with its Psalms under the Hebrew numbers the readings use) and the translations API (languages, the
+// app's components and their elements in one language).
 using System.Text.Json.Nodes;
 using static RaldaRa.Server.Json;
 
