@@ -47,6 +47,7 @@ namespace RaldaRa.Device
                 MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Phone), Page.ActionSheetSignalName,
                     (page, sheet) => Current?.Show(sheet));
                 WebRequestWatch.Install();
+                PhoneNetwork.Install();
             }
         }
 

@@ -1,16 +1,20 @@
 // Stand-in for the phone's Xamarin.Forms platform (what Forms.Init and the Android renderers provide): platform
-// services on an "Android" phone, the main-thread queue, timers, the animation ticker, system resources, and a
-// watch on the app's web requests so the phone knows when the app has settled.
+// services on an "Android" phone, the main-thread queue, timers, the animation ticker, system resources, a
+// watch on the app's web requests so the phone knows when the app has settled, and the phone's network.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -256,5 +260,28 @@ namespace RaldaRa.Device
         public void OnError(Exception error)
         {
         }
+    }
+
+    // The phone's network, as every HttpClient of the process finds it (its default proxy): while Connectivity
+    // says there is none, each request goes to a port that is held but never listens, so it fails at once as it
+    // does on a phone without a network (HttpRequestException, connection refused).
+    class PhoneNetwork : IWebProxy
+    {
+        readonly Socket nothingListens = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+        readonly Uri nowhere;
+
+        PhoneNetwork()
+        {
+            nothingListens.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+            nowhere = new Uri("http://" + nothingListens.LocalEndPoint);
+        }
+
+        public static void Install() => HttpClient.DefaultProxy = new PhoneNetwork();
+
+        public ICredentials Credentials { get; set; }
+
+        public Uri GetProxy(Uri destination) => nowhere;
+
+        public bool IsBypassed(Uri host) => Connectivity.NetworkAccess == NetworkAccess.Internet;
     }
 }
