@@ -1,5 +1,5 @@
 // Stand-in for the Sellelio support-chat SDK on the phone (the platform's ISelleLioService): it keeps the user
-// it is told about, forgets it on sign-out, and shows that the FAQs open.
+// it is told about, forgets it on sign-out, and shows that the FAQs open and that the user is cleared.
 using System.Threading.Tasks;
 using RaldaRa.Services;
 
@@ -18,11 +18,14 @@ namespace RaldaRa.Device
             LastName = lastName;
         }
 
+        static string User => Email == null ? "" : string.Join(" ", FirstName, LastName, "<" + Email + ">").Trim();
+
         public void ShowFAQs() =>
-            Phone.Current?.Notify("Support: the FAQs open" + (Email == null ? "" : " for " + string.Join(" ", FirstName, LastName, "<" + Email + ">").Trim()));
+            Phone.Current?.Notify("Support: the FAQs open" + (Email == null ? "" : " for " + User));
 
         public Task ClearUserInfoAsync()
         {
+            Phone.Current?.Notify("Support: the user is cleared" + (Email == null ? "" : " (was " + User + ")"));
             Email = FirstName = LastName = null;
             return Task.CompletedTask;
         }
