@@ -1,11 +1,13 @@
 // Stand-in for the phone that runs the app: it installs the Forms platform, creates and starts App, sends
-// Appearing/Disappearing as pages come and go, answers alerts and action sheets, completes scrolls, and lets a
-// user (or a test) drive it with typed commands while it shows the screen as text.
+// Appearing/Disappearing as pages come and go, answers alerts, action sheets and fingerprint prompts, completes
+// scrolls, and lets a user (or a test) drive it with typed commands while it shows the screen as text.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
+using Plugin.Fingerprint;
+using Plugin.Fingerprint.Abstractions;
 using RaldaRa.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -46,6 +48,7 @@ namespace RaldaRa.Device
                     (page, alert) => Current?.Show(alert));
                 MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Phone), Page.ActionSheetSignalName,
                     (page, sheet) => Current?.Show(sheet));
+                CrossFingerprint.Prompted += (request, answer) => Current?.Show(new FingerprintPrompt { Request = request, Answer = answer });
                 WebRequestWatch.Install();
                 PhoneNetwork.Install();
             }
@@ -130,14 +133,24 @@ namespace RaldaRa.Device
                 Hook(app.MainPage);
         }
 
-        // What a renderer does for each element: pages are platform-enabled (their alerts reach the phone) and
-        // scroll requests are completed.
+        // What a renderer does for each element: pages are platform-enabled (their alerts reach the phone),
+        // scroll requests are completed, and a date or time picker that is given the focus opens its dialog (it
+        // shows on screen, even when the picker is hidden, until a date or time is set).
         void Hook(Element element)
         {
             foreach (var e in new[] { element }.Concat(element.Descendants()))
             {
                 if (e is Page page)
                     page.IsPlatformEnabled = true;
+                if ((e is DatePicker || e is TimePicker) && e is VisualElement picker && !picker.IsPlatformEnabled)
+                {
+                    picker.FocusChangeRequested += (s, args) =>
+                    {
+                        args.Result = true;
+                        ((IVisualElementController)picker).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, args.Focus);
+                    };
+                    picker.IsPlatformEnabled = true;
+                }
                 if (e is ScrollView scroll && !scroll.IsPlatformEnabled)
                 {
                     scroll.ScrollToRequested += (s, args) =>
@@ -147,16 +160,17 @@ namespace RaldaRa.Device
             }
         }
 
-        void Show(AlertArguments alert)
+        // An alert, action sheet or fingerprint prompt comes on screen, over what is there.
+        void Show(object alert)
         {
             lock (alerts)
                 alerts.Add(alert);
         }
 
-        void Show(ActionSheetArguments sheet)
+        class FingerprintPrompt
         {
-            lock (alerts)
-                alerts.Add(sheet);
+            public AuthenticationRequestConfiguration Request;
+            public Action<bool> Answer;
         }
 
         // The pages the user sees, outermost first: the main page (or the top modal page) and, through each

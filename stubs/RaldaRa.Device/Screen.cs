@@ -1,8 +1,10 @@
-// Stand-in for the phone's screen and touch: the page on screen as text (each visible view with its x:Name and
-// its text or value, the alerts with their buttons, map pins), and the typed commands a user's fingers give.
+// Stand-in for the phone's screen and touch: the page on screen as text (each visible view with its x:Name, or its
+// kind and number when it has none, and its text or value; the alerts and fingerprint prompts with their buttons;
+// map pins), and the typed commands a user's fingers give.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -53,6 +55,8 @@ namespace RaldaRa.Device
                             sb.AppendLine("!! ALERT " + Join(alert.Title, alert.Message) + " " + Buttons(alert.Cancel, alert.Accept));
                         else if (a is ActionSheetArguments sheet)
                             sb.AppendLine("!! ACTION SHEET " + sheet.Title + " " + Buttons(sheet.Buttons.Concat(new[] { sheet.Destruction, sheet.Cancel }).ToArray()));
+                        else if (a is FingerprintPrompt prompt)
+                            sb.AppendLine("!! FINGERPRINT " + Join(prompt.Request.Title, prompt.Request.Reason, "Touch the fingerprint sensor") + " " + Buttons("Cancel"));
                     }
                 lock (notices)
                     foreach (var n in notices)
@@ -65,10 +69,12 @@ namespace RaldaRa.Device
 
         static string Buttons(params string[] buttons) => string.Concat(buttons.Where(b => b != null).Select(b => "[" + b + "]"));
 
+        // A view without an x:Name is named by its kind and number among those on screen (ImageButton#2).
         void Line(StringBuilder sb, Element element, string kind, string text, string shown)
         {
-            targets.Add(new Target { Element = element, Name = element.StyleId, Text = text });
-            sb.AppendLine(kind + (element.StyleId == null ? "" : " " + element.StyleId) + (shown == null ? "" : ": " + shown));
+            var name = element.StyleId ?? kind + "#" + (targets.Count(t => t.Name?.StartsWith(kind + "#") == true) + 1);
+            targets.Add(new Target { Element = element, Name = name, Text = text });
+            sb.AppendLine((element.StyleId == null ? name : kind + " " + name) + (shown == null ? "" : ": " + shown));
         }
 
         static bool OutOfSight(VisualElement v) =>
@@ -76,7 +82,7 @@ namespace RaldaRa.Device
 
         void Render(Element element, StringBuilder sb)
         {
-            if (element is VisualElement visual && OutOfSight(visual))
+            if (element is VisualElement visual && OutOfSight(visual) && !visual.IsFocused)
                 return;
             switch (element)
             {
@@ -125,11 +131,11 @@ namespace RaldaRa.Device
                         Line(sb, busy, "ActivityIndicator", null, "busy");
                     return;
                 case ImageButton imageButton:
-                    Line(sb, imageButton, "ImageButton", null, null);
+                    Line(sb, imageButton, "ImageButton", Icon(imageButton.Source), Icon(imageButton.Source));
                     return;
                 case Image image:
                     if (image.StyleId != null || image.GestureRecognizers.Count > 0)
-                        Line(sb, image, "Image", null, null);
+                        Line(sb, image, "Image", Icon(image.Source), Icon(image.Source));
                     return;
                 case ListView list:
                     RenderItems(sb, list, "ListView", list.ItemsSource, list.IsGroupingEnabled, list.ItemTemplate);
@@ -153,11 +159,16 @@ namespace RaldaRa.Device
                     }
                     return;
             }
-            if (element is View view && view.StyleId != null && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
-                Line(sb, view, view.GetType().Name, null, "(tap)");
+            if (element is View view && view.GestureRecognizers.OfType<SwipeGestureRecognizer>().Any())
+                Line(sb, view, view.GetType().Name, null, "(swipe)");
+            else if (element is View tapped && tapped.StyleId != null && tapped.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+                Line(sb, tapped, tapped.GetType().Name, null, "(tap)");
             foreach (var child in ((IElementController)element).LogicalChildren.ToList())
                 Render(child, sb);
         }
+
+        // An image shows as its file's name (header_add_icon.png), the nearest a text screen comes to the picture.
+        static string Icon(ImageSource source) => (source as FileImageSource)?.File;
 
         static string Field(string text, string placeholder, bool password) =>
             !string.IsNullOrEmpty(text) ? "\"" + (password ? new string('*', text.Length) : text) + "\"" : string.IsNullOrEmpty(placeholder) ? "\"\"" : "(" + placeholder + ")";
@@ -261,6 +272,21 @@ namespace RaldaRa.Device
                         throw new ArgumentException(select.Item1 + " has " + items.Count + " items shown");
                     Select(items[select.Item2]);
                     return;
+                case "date":
+                case "time":
+                    // Set as in the picker's dialog, which then closes.
+                    var set = NameAndValue(rest);
+                    var dialog = (VisualElement)Find(set.Item1, t => verb == "date" ? t.Element is DatePicker : t.Element is TimePicker).Element;
+                    if (dialog is DatePicker date)
+                        date.Date = DateTime.Parse(set.Item2, CultureInfo.InvariantCulture);
+                    else
+                        ((TimePicker)dialog).Time = TimeSpan.Parse(set.Item2, CultureInfo.InvariantCulture);
+                    dialog.Unfocus();
+                    return;
+                case "swipe":
+                    var swipe = NameAndValue(rest);
+                    Swipe((View)Find(swipe.Item1, t => t.Element is View v && v.GestureRecognizers.OfType<SwipeGestureRecognizer>().Any()).Element, swipe.Item2);
+                    return;
                 case "back":
                     Back();
                     return;
@@ -274,16 +300,23 @@ namespace RaldaRa.Device
                     application?.SendSleep();
                     return;
                 default:
-                    throw new ArgumentException("commands: tap NAME|TEXT, type NAME TEXT, pick NAME INDEX, select NAME INDEX, back, answer TEXT, network off|on, quit");
+                    throw new ArgumentException("commands: tap NAME|TEXT, type NAME TEXT, pick NAME INDEX, select [NAME] INDEX, date [NAME] YYYY-MM-DD, time [NAME] HH:MM, swipe [NAME] left|right, back, answer TEXT, network off|on, quit");
             }
         }
 
         static Tuple<string, int> NameAndIndex(string rest)
         {
-            var i = rest.LastIndexOf(' ');
-            if (!int.TryParse(rest.Substring(i + 1), out var index))
+            var given = NameAndValue(rest);
+            if (!int.TryParse(given.Item2, out var index))
                 throw new ArgumentException("give a name and an index");
-            return Tuple.Create(i < 0 ? "" : rest.Substring(0, i).Trim(), index);
+            return Tuple.Create(given.Item1, index);
+        }
+
+        // The last word of a command is its value; what comes before it, if anything, names the view.
+        static Tuple<string, string> NameAndValue(string rest)
+        {
+            var i = rest.LastIndexOf(' ');
+            return Tuple.Create(i < 0 ? "" : rest.Substring(0, i).Trim(), rest.Substring(i + 1));
         }
 
         // The view the user means: by x:Name, else by its text (one that answers a touch first), else the first
@@ -379,6 +412,20 @@ namespace RaldaRa.Device
                 throw new ArgumentException("the list does not select");
         }
 
+        // A finger drawn half the screen across the view, as the platform's gesture handler passes it on: each of
+        // the view's swipe recognizers hears the move and, where it is its direction and past its threshold, swipes.
+        static void Swipe(View view, string direction)
+        {
+            var left = direction.ToLowerInvariant() == "left";
+            if (!left && direction.ToLowerInvariant() != "right")
+                throw new ArgumentException("swipe left or right");
+            foreach (ISwipeGestureController swipe in view.GestureRecognizers.OfType<SwipeGestureRecognizer>().ToList())
+            {
+                swipe.SendSwipe(view, left ? -ScreenWidth / 2 : ScreenWidth / 2, 0);
+                swipe.DetectSwipe(view, ((SwipeGestureRecognizer)swipe).Direction);
+            }
+        }
+
         // The phone's back button: the top modal page or the navigation stack takes it, as on Android.
         void Back()
         {
@@ -400,34 +447,28 @@ namespace RaldaRa.Device
         {
             object answered;
             lock (alerts)
-            {
                 answered = alerts.FirstOrDefault() ?? throw new ArgumentException("no alert to answer");
-                alerts.RemoveAt(0);
-            }
-            if (answered is AlertArguments alert)
+            var answer = Answering(answered, text) ?? throw new ArgumentException("the alert has no button \"" + text + "\"");
+            lock (alerts)
+                alerts.Remove(answered);
+            answer();
+        }
+
+        // What the button (or, on a fingerprint prompt, a touch of the sensor) does; null when there is none so named.
+        static Action Answering(object answered, string text)
+        {
+            bool Is(string button) => string.Equals(text, button, StringComparison.OrdinalIgnoreCase);
+            switch (answered)
             {
-                if (string.Equals(text, alert.Accept, StringComparison.OrdinalIgnoreCase))
-                    alert.SetResult(true);
-                else if (string.Equals(text, alert.Cancel, StringComparison.OrdinalIgnoreCase))
-                    alert.SetResult(false);
-                else
-                {
-                    lock (alerts)
-                        alerts.Insert(0, alert);
-                    throw new ArgumentException("the alert has no button \"" + text + "\"");
-                }
-                return;
+                case AlertArguments alert:
+                    return Is(alert.Accept) ? () => alert.SetResult(true) : Is(alert.Cancel) ? () => alert.SetResult(false) : (Action)null;
+                case FingerprintPrompt prompt:
+                    return Is("touch") ? () => prompt.Answer(true) : Is("Cancel") ? () => prompt.Answer(false) : (Action)null;
+                default:
+                    var sheet = (ActionSheetArguments)answered;
+                    var button = sheet.Buttons.Concat(new[] { sheet.Destruction, sheet.Cancel }).FirstOrDefault(b => b != null && Is(b));
+                    return button == null ? (Action)null : () => sheet.SetResult(button);
             }
-            var sheet = (ActionSheetArguments)answered;
-            var button = sheet.Buttons.Concat(new[] { sheet.Destruction, sheet.Cancel })
-                .FirstOrDefault(b => string.Equals(b, text, StringComparison.OrdinalIgnoreCase));
-            if (button == null)
-            {
-                lock (alerts)
-                    alerts.Insert(0, sheet);
-                throw new ArgumentException("the action sheet has no button \"" + text + "\"");
-            }
-            sheet.SetResult(button);
         }
     }
 }

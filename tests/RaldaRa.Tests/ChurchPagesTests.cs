@@ -42,16 +42,6 @@ namespace RaldaRa.Tests
             return phone.Page;
         }
 
-        // Views the phone can't reach by name or text (the add icons of the existing list pages, a
-        // note editor with no name, a date picker) are worked as a finger would, then the app settles.
-        string Touch<T>(Func<T, bool> which, Action<T> act) where T : Element
-        {
-            act(phone.Page.Descendants().OfType<T>().First(which));
-            return Do("");
-        }
-
-        string TapIcon(string file) => Touch<ImageButton>(b => (b.Source as FileImageSource)?.File == file, b => b.SendClicked());
-
         // The index of the list row on screen that shows the text.
         int Row(string text)
         {
@@ -161,8 +151,7 @@ namespace RaldaRa.Tests
             Assert.Contains("Mark", phone.Screen);
 
             Assert.IsType<ViewPastorPage>(Page("tap pastorFirstNameLabel"));
-            TapIcon("header_edit_icon.png");
-            Assert.IsType<EditPastorPage>(phone.Page);
+            Assert.IsType<EditPastorPage>(Page("tap header_edit_icon.png"));
             Do("type PastorFirstNameEntry Marcus");
             Assert.Contains("Successfully saved pastor information.", Do("tap Save"));
             Do("answer OK");
@@ -175,7 +164,7 @@ namespace RaldaRa.Tests
             OpenChurch("First Baptist Church");
             Assert.IsType<AddChurchPresentationPage>(Page("tap schedulePresentationLabel"));
             var sunday = DateTime.Today.AddDays(7 + (7 - (int)DateTime.Today.DayOfWeek) % 7);
-            var screen = Touch<DatePicker>(d => d.StyleId == "presentationDate", d => d.Date = sunday);
+            var screen = Do("date presentationDate " + sunday.ToString("yyyy-MM-dd"));
             Assert.Contains("10:30 AM", screen);
 
             Do("pick ServiceTimePicker 0");
@@ -201,8 +190,7 @@ namespace RaldaRa.Tests
             Assert.IsType<ServiceTimesListPage>(Page("tap Service Times"));
             var before = phone.Page.Descendants().OfType<CollectionView>().Single().ItemsSource.Cast<object>().Count();
 
-            TapIcon("header_add_icon.png");
-            Assert.IsType<AddServiceTimePage>(phone.Page);
+            Assert.IsType<AddServiceTimePage>(Page("tap header_add_icon.png"));
             Assert.Contains("Successfully saved service time information.", Do("tap Save"));
             Assert.IsType<ServiceTimesListPage>(Page("answer OK"));
             Assert.Equal(before + 1, phone.Page.Descendants().OfType<CollectionView>().Single().ItemsSource.Cast<object>().Count());
@@ -216,10 +204,9 @@ namespace RaldaRa.Tests
         {
             OpenChurch("Grace Community Church");
             Assert.IsType<ChurchNotesListPage>(Page("tap Notes / Visits"));
-            TapIcon("header_add_icon.png");
-            Assert.IsType<AddChurchNotePage>(phone.Page);
+            Assert.IsType<AddChurchNotePage>(Page("tap header_add_icon.png"));
             Do("pick ChosenNoteType 0");
-            Touch<Editor>(e => true, e => e.Text = "Note" + tag + " spoke with the board");
+            Do("type Editor#1 Note" + tag + " spoke with the board");
             Assert.Contains("Successfully saved note / visit information.", Do("tap AddButton"));
             Assert.IsType<ChurchNotesListPage>(Page("answer OK"));
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using RaldaRa.Device;
 using RaldaRa.Services;
-using RaldaRa.Views;
 using RaldaRa.Views.Announcements;
 using RaldaRa.Views.DailyReading;
 using RaldaRa.Views.Dashboard;
@@ -35,9 +34,6 @@ namespace RaldaRa.Tests
             phone.Do("tap loginButton");
             return phone;
         }
-
-        static T View<T>(Phone phone) where T : Element =>
-            phone.Page.Descendants().OfType<T>().First();
 
         // The header date as the page shows it (DatetimeToMonthAndDayConverter).
         static string MonthAndDay(DateTime date) =>
@@ -72,17 +68,14 @@ namespace RaldaRa.Tests
 
             Assert.IsType<DailyReadingPage>(phone.Page);
             Assert.Contains(MonthAndDay(DateTime.Today), screen);
-            Assert.Contains("Label: " + today.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
-            Assert.Contains("Label: 1 ", screen);
+            Assert.Contains(": " + today.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
+            Assert.Contains(": 1 ", screen);
 
-            var scroll = View<SwipingScrollView>(phone);
-            scroll.GestureRecognizers.OfType<SwipeGestureRecognizer>().Single(s => s.Direction == SwipeDirection.Left)
-                .SendSwiped(scroll, SwipeDirection.Left);
-            screen = phone.Do("");
+            screen = phone.Do("swipe left");
 
             Assert.Contains(MonthAndDay(DateTime.Today.AddDays(1)), screen);
-            Assert.Contains("Label: " + tomorrow.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
-            Assert.DoesNotContain("Label: " + today.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
+            Assert.Contains(": " + tomorrow.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
+            Assert.DoesNotContain(": " + today.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
         }
 
         [Fact]
@@ -98,15 +91,15 @@ namespace RaldaRa.Tests
 
             Assert.IsType<PrayerCenterPage>(phone.Page);
             Assert.Contains("mainHeaderCalendarButton: " + MonthAndDay(DateTime.Today), screen);
-            Assert.Contains("Camp / Camp Members\nLabel: " + members[(DateTime.Today.Day - 1) % 3], screen.Replace("\r", ""));
-            Assert.Contains("Label: State / State Widows", screen);
-            Assert.Contains("Label: Headquarters / Headquarters", screen);
+            Assert.Matches("Camp / Camp Members\nLabel#\\d+: " + members[(DateTime.Today.Day - 1) % 3], screen.Replace("\r", ""));
+            Assert.Contains(": State / State Widows", screen);
+            Assert.Contains(": Headquarters / Headquarters", screen);
 
-            View<DatePicker>(phone).Date = otherDay;
-            screen = phone.Do("").Replace("\r", "");
+            phone.Do("tap mainHeaderCalendarButton");
+            screen = phone.Do("date PrayerDate " + otherDay.ToString("yyyy-MM-dd")).Replace("\r", "");
 
             Assert.Contains("mainHeaderCalendarButton: " + MonthAndDay(otherDay), screen);
-            Assert.Contains("Camp / Camp Members\nLabel: " + members[(otherDay.Day - 1) % 3] + "\n", screen);
+            Assert.Matches("Camp / Camp Members\nLabel#\\d+: " + members[(otherDay.Day - 1) % 3] + "\n", screen);
             Assert.Single(phone.Page.Descendants().OfType<Label>(), l => l.Text == "Ruth Hayes");
         }
 
@@ -116,21 +109,21 @@ namespace RaldaRa.Tests
             var phone = LoggedIn();
             phone.Do("tap seeAllEventsLabel");
             Assert.IsType<EventsPage>(phone.Page);
-            Assert.Contains("CollectionView: 4 items", phone.Screen);
+            Assert.Contains("CollectionView#1: 4 items", phone.Screen);
 
             var screen = phone.Do("tap Scripture Distribution");
 
-            Assert.Contains("CollectionView: 1 items", screen);
+            Assert.Contains("CollectionView#1: 1 items", screen);
             Assert.Contains("[0] Scripture Distribution | Scripture placement - Memorial Hospital", screen);
 
             screen = phone.Do("select CollectionView 0");
 
             Assert.IsType<EventDetailPage>(phone.Page);
-            Assert.Contains("Label: Scripture Distribution", screen);
-            Assert.Contains("Label: Memorial Hospital", screen);
-            Assert.Contains("Label: Participants", screen);
-            Assert.Contains("Label: Paul Carter", screen);
-            Assert.Contains("Label: Needed:", screen);
+            Assert.Contains(": Scripture Distribution", screen);
+            Assert.Contains(": Memorial Hospital", screen);
+            Assert.Contains(": Participants", screen);
+            Assert.Contains(": Paul Carter", screen);
+            Assert.Contains(": Needed:", screen);
         }
 
         [Fact]

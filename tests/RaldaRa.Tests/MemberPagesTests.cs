@@ -36,15 +36,15 @@ namespace RaldaRa.Tests
             var phone = OpenFromDrawer("membersNavigationLabel");
             var screen = phone.Screen;
             Assert.StartsWith("== MembershipListPage ==", screen);
-            Assert.Contains("CollectionView: 3 items", screen);
+            Assert.Contains("CollectionView#1: 3 items", screen);
             Assert.Contains("Paul Carter | Location: | Chatham | Camp: | Springfield", screen);
             Assert.DoesNotContain("Ruth Hayes", screen);
 
             screen = phone.Do("tap State");
-            Assert.Contains("CollectionView: 5 items", screen);
+            Assert.Contains("CollectionView#1: 5 items", screen);
             Assert.Contains("Ruth Hayes", screen);
             screen = phone.Do("type SearchBar decatur");
-            Assert.Contains("CollectionView: 2 items", screen);
+            Assert.Contains("CollectionView#1: 2 items", screen);
             Assert.DoesNotContain("Paul Carter", screen);
 
             screen = phone.Do("select CollectionView 0");

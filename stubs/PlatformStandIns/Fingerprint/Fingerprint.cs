@@ -1,5 +1,6 @@
 // Stand-in for Plugin.Fingerprint and Plugin.Fingerprint.Abstractions (the phone's fingerprint sensor):
-// available, a fingerprint sensor, and a touch succeeds.
+// available, a fingerprint sensor; each prompt waits on the phone's screen until the user touches the sensor or
+// cancels it.
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -51,6 +52,10 @@ namespace Plugin.Fingerprint
     {
         public static IFingerprint Current { get; } = new StandInSensor();
 
+        // Stand-in only: the phone shows each prompt and answers it when the user touches the sensor (true) or
+        // cancels (false).
+        public static event Action<AuthenticationRequestConfiguration, Action<bool>> Prompted;
+
         class StandInSensor : IFingerprint
         {
             public Task<bool> IsAvailableAsync(bool allowAlternativeAuthentication = false) => Task.FromResult(true);
@@ -62,8 +67,9 @@ namespace Plugin.Fingerprint
 
             public Task<FingerprintAuthenticationResult> AuthenticateAsync(AuthenticationRequestConfiguration authRequestConfig, CancellationToken cancellationToken = default)
             {
-                Console.WriteLine($"[phone] fingerprint asked ({authRequestConfig?.Reason}): touched");
-                return Task.FromResult(new FingerprintAuthenticationResult { Authenticated = true });
+                var result = new TaskCompletionSource<FingerprintAuthenticationResult>(TaskCreationOptions.RunContinuationsAsynchronously);
+                Prompted?.Invoke(authRequestConfig, touched => result.TrySetResult(new FingerprintAuthenticationResult { Authenticated = touched }));
+                return result.Task;
             }
         }
     }
