@@ -32,7 +32,8 @@ namespace RaldaRa.Tests
             return phone;
         }
 
-        static Phone LoggedIn(string password = "demo1234")
+        // Starts the app and signs the demo member in (the other page tests begin here too).
+        internal static Phone LoggedIn(string password = "demo1234")
         {
             var phone = Started();
             phone.Do("tap SignInButton");

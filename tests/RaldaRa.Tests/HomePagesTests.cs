@@ -24,17 +24,6 @@ namespace RaldaRa.Tests
 
         public void Dispose() => File.Delete(storage);
 
-        static Phone LoggedIn()
-        {
-            var phone = new Phone();
-            phone.Start();
-            phone.Do("tap SignInButton");
-            phone.Do("type usernameEntry demo");
-            phone.Do("type passwordEntry demo1234");
-            phone.Do("tap loginButton");
-            return phone;
-        }
-
         // The header date as the page shows it (DatetimeToMonthAndDayConverter).
         static string MonthAndDay(DateTime date) =>
             (string)((IValueConverter)Application.Current.Resources["DatetimeToMonthAndDayConverter"])
@@ -43,7 +32,7 @@ namespace RaldaRa.Tests
         [Fact]
         public async Task Dashboard_ShowsTheMembersNameNextEventTodaysReadingAndLatestAnnouncement()
         {
-            var phone = LoggedIn();
+            var phone = DeviceTests.LoggedIn();
             var reading = await RaltenexAPIClient.GetDailyScriptureReferencesAsync(DateTime.Today);
 
             var screen = phone.Screen;
@@ -60,7 +49,7 @@ namespace RaldaRa.Tests
         [Fact]
         public async Task DailyReading_ShowsTheChaptersVersesAndMovesToTheNextDay()
         {
-            var phone = LoggedIn();
+            var phone = DeviceTests.LoggedIn();
             var today = await RaltenexAPIClient.GetDailyScriptureReferencesAsync(DateTime.Today);
             var tomorrow = await RaltenexAPIClient.GetDailyScriptureReferencesAsync(DateTime.Today.AddDays(1));
 
@@ -81,7 +70,7 @@ namespace RaldaRa.Tests
         [Fact]
         public void PrayerCenter_ShowsTheDaysCampStateAndHeadquartersListsAndChangesDate()
         {
-            var phone = LoggedIn();
+            var phone = DeviceTests.LoggedIn();
             // The camp's members take turns by day of the month: 1, 4, 7... Daniel Morgan; 2, 5... Mary Ellis;
             // 3, 6... Paul Carter. The other day chosen here always has another member.
             var members = new[] { "Daniel Morgan", "Mary Ellis", "Paul Carter" };
@@ -112,7 +101,7 @@ namespace RaldaRa.Tests
         [Fact]
         public void Events_FilterByCategoryAndOpenTheScriptureDistributionWithItsParticipantsAndProducts()
         {
-            var phone = LoggedIn();
+            var phone = DeviceTests.LoggedIn();
             phone.Do("tap seeAllEventsLabel");
             Assert.IsType<EventsPage>(phone.Page);
             Assert.Contains("CollectionView#1: 4 items", phone.Screen);
@@ -136,7 +125,7 @@ namespace RaldaRa.Tests
         [Fact]
         public void Announcements_ListOpensOne()
         {
-            var phone = LoggedIn();
+            var phone = DeviceTests.LoggedIn();
             phone.Do("tap seeAllAnnouncementsLabel");
             Assert.IsType<AnnouncementsPage>(phone.Page);
 

@@ -19,12 +19,7 @@ namespace RaldaRa.Tests
         // Starts the app, signs the demo member in and opens a page from the drawer.
         static Phone OpenFromDrawer(string drawerItem)
         {
-            var phone = new Phone();
-            phone.Start();
-            phone.Do("tap SignInButton");
-            phone.Do("type usernameEntry demo");
-            phone.Do("type passwordEntry demo1234");
-            phone.Do("tap loginButton");
+            var phone = DeviceTests.LoggedIn();
             phone.Do("tap navigationIcon");
             phone.Do("tap " + drawerItem);
             return phone;
