@@ -84,6 +84,7 @@ public class JobTests
 		masks.Add (mask);
 		var config = new RemoteConfig { MessageMaskingConfig = new MessageMaskingConfig { MessageMasks = masks } };
 
+		Assert.Equal (1, config.MessageMaskingConfig.MessageMasks.Size ());
 		var read = (MessageMask) config.MessageMaskingConfig.MessageMasks.Get (0);
 		Assert.Equal (("\\d{4}", "****"), (read.Regex, read.ReplacementStr));
 		Assert.Equal (mask, read);
@@ -205,5 +206,12 @@ public class JobTests
 		Assert.Equal (new [] { "org.example.app://orders/7", "https://example.org/help" }, spans.Select (span => ((DeepLinkUtils.CustomURLSpan) span).URL));
 		Assert.Equal (text.IndexOf ("https"), spannable.GetSpanStart (spans [1]));
 		Assert.Null (DeepLinkUtils.C (context, (string) null, null));
+
+		var own = new Android.OS.Bundle ();
+		var web = new Android.OS.Bundle ();
+		Assert.True (DeepLinkUtils.C (context, Android.Net.Uri.Parse ("org.example.app://orders/7"), own));
+		Assert.False (DeepLinkUtils.C (context, Android.Net.Uri.Parse ("https://example.org/help"), web));
+		Assert.Equal ("org.example.app://orders/7", own.GetString ("deep_link"));
+		Assert.Null (web.GetString ("deep_link"));
 	}
 }

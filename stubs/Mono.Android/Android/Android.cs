@@ -61,6 +61,23 @@ namespace Android.Net
 		{
 		}
 
+		static IntPtr id_parse;
+
+		/// <summary>The Uri of a link's text (android.net.Uri.parse).</summary>
+		public static unsafe Uri Parse (string uriString)
+		{
+			if (id_parse == IntPtr.Zero)
+				id_parse = JNIEnv.GetStaticMethodID (class_ref, "parse", "(Ljava/lang/String;)Landroid/net/Uri;");
+			IntPtr native_uriString = JNIEnv.NewString (uriString);
+			try {
+				JValue* args = stackalloc JValue [1];
+				args [0] = new JValue (native_uriString);
+				return Java.Lang.Object.GetObject<Uri> (JNIEnv.CallStaticObjectMethod (class_ref, id_parse, args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_uriString);
+			}
+		}
+
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
 		}
@@ -86,7 +103,7 @@ namespace Android.OS
 		{
 		}
 
-		static IntPtr id_ctor;
+		static IntPtr id_ctor, id_getString;
 
 		public Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -94,6 +111,20 @@ namespace Android.OS
 				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
+
+		public unsafe string GetString (string key)
+		{
+			if (id_getString == IntPtr.Zero)
+				id_getString = JNIEnv.GetMethodID (class_ref, "getString", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+				JValue* args = stackalloc JValue [1];
+				args [0] = new JValue (native_key);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getString, args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		protected override IntPtr ThresholdClass {

@@ -10,7 +10,7 @@ namespace Java.Util
 	public class LinkedList : Java.Lang.Object
 	{
 		static IntPtr java_class_handle;
-		static IntPtr id_ctor, id_add, id_get;
+		static IntPtr id_ctor, id_add, id_get, id_size;
 
 		internal static IntPtr class_ref {
 			get { return JNIEnv.FindClass ("java/util/LinkedList", ref java_class_handle); }
@@ -52,6 +52,13 @@ namespace Java.Util
 			JValue* args = stackalloc JValue [1];
 			args [0] = new JValue (index);
 			return Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get, args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public int Size ()
+		{
+			if (id_size == IntPtr.Zero)
+				id_size = JNIEnv.GetMethodID (class_ref, "size", "()I");
+			return JNIEnv.CallIntMethod (Handle, id_size);
 		}
 	}
 }

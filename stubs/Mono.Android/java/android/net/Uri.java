@@ -20,6 +20,13 @@ public class Uri {
         this.uri = parsed;
     }
 
+    public static Uri parse(String uriString) {
+        if (uriString == null) {
+            throw new NullPointerException("uriString");
+        }
+        return new Uri(uriString);
+    }
+
     public String getScheme() { return uri == null ? null : uri.getScheme(); }
     public String getHost() { return uri == null ? null : uri.getHost(); }
     public String getPath() { return uri == null ? null : uri.getPath(); }

@@ -13,4 +13,8 @@ public final class Bundle {
     public void putString(String key, String value) {
         values.put(key, value);
     }
+
+    public String getString(String key) {
+        return values.get(key);
+    }
 }
