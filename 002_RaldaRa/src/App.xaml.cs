@@ -1,3 +1,4 @@
+using System.Linq;
 using RaldaRa.Services.RaltenexAPI.Helpers;
 using RaldaRa.Services.Translations;
 using RaldaRa.Views.LandingPage;
@@ -39,6 +40,7 @@ namespace RaldaRa
             // Styles are merged before the landing page is built, so its style lookups find the
             // device-specific entries.
             LoadStyles();
+            UnwrapPlatformValues();
             MainPage = new LandingPage();
 
             // Not awaited: the write may finish after the constructor returns, and a failure here
@@ -99,6 +101,23 @@ namespace RaldaRa
             // Fallback for anything between small and large, including screens that are wide but
             // short or narrow but tall.
             dictionary.MergedDictionaries.Add(RaldaRa.Resources.Styles.GeneralDeviceStyle.SharedInstance);
+        }
+
+        /// <summary>
+        /// The device styles hold OnPlatform&lt;T&gt; entries, which only XAML unwraps; the pages built in
+        /// code cast what they read, so each entry is replaced by its value on this platform.
+        /// </summary>
+        void UnwrapPlatformValues()
+        {
+            foreach (var style in dictionary.MergedDictionaries)
+            {
+                foreach (var key in style.Keys.ToList())
+                {
+                    var type = style[key].GetType();
+                    if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(OnPlatform<>))
+                        style[key] = type.GetMethod("op_Implicit").Invoke(null, new[] { style[key] });
+                }
+            }
         }
 
         public static bool IsASmallDevice()

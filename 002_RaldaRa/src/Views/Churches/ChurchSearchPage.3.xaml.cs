@@ -107,10 +107,7 @@ namespace RaldaRa.Views.Churches
                     if (parent is VisualElement element && element.Resources != null && element.Resources.TryGetValue(key, out object value))
                         return value;
                 }
-                // The device styles hold OnPlatform<T> entries, which only XAML unwraps; the sizes
-                // read here are doubles.
-                object entry = Application.Current.Resources[key];
-                return entry is OnPlatform<double> size ? (double)size : entry;
+                return Application.Current.Resources[key];
             }
         }
     }

@@ -270,10 +270,8 @@ namespace RaldaRa.Views.DailyReading
         private static T GetResource<T>(string key)
         {
             // Throws if the key is absent from the application resources or holds a value of
-            // another type. The device styles hold OnPlatform<T> entries, which only XAML unwraps,
-            // so they are unwrapped here.
-            var value = Application.Current.Resources[key];
-            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
+            // another type.
+            return (T)Application.Current.Resources[key];
         }
 
         private static string Translate(string key, string fallback)

@@ -64,10 +64,7 @@ namespace RaldaRa.Views.DailyReading
             if (Resources != null && Resources.TryGetValue(key, out var value))
                 return value;
 
-            // The device styles hold OnPlatform<T> entries, which only XAML unwraps; the sizes read
-            // here are doubles.
-            value = Application.Current.Resources[key];
-            return value is OnPlatform<double> size ? (double)size : value;
+            return Application.Current.Resources[key];
         }
     }
 }

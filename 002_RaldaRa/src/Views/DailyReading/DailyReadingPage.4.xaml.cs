@@ -72,9 +72,7 @@ namespace RaldaRa.Views.DailyReading
             if (Resources != null && Resources.TryGetValue(key, out value))
                 return value;
             if (Application.Current != null && Application.Current.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
-                // The device styles hold OnPlatform<T> entries, which only XAML unwraps; the sizes
-                // read here are doubles.
-                return value is OnPlatform<double> size ? (double)size : value;
+                return value;
             throw new KeyNotFoundException("StaticResource not found for key " + key);
         }
     }

@@ -99,11 +99,8 @@ namespace RaldaRa.Views.Events
                 return value;
 
             // Falls back to the application dictionary only when the page's own Resources lack the
-            // key. A key missing from both makes this indexer throw, not return null. The device
-            // styles hold OnPlatform<T> entries, which only XAML unwraps; the sizes read here are
-            // doubles.
-            value = Application.Current.Resources[key];
-            return value is OnPlatform<double> size ? (double)size : value;
+            // key. A key missing from both makes this indexer throw, not return null.
+            return Application.Current.Resources[key];
         }
     }
 }

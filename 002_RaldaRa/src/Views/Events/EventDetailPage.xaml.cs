@@ -237,10 +237,7 @@ namespace RaldaRa.Views.Events
         /// </summary>
         static T GetResource<T>(string key)
         {
-            // The device styles hold OnPlatform<T> entries, which only XAML unwraps, so they are
-            // unwrapped here.
-            var value = Application.Current.Resources[key];
-            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
+            return (T)Application.Current.Resources[key];
         }
 
         static string Translate(string key, string fallback)

@@ -203,10 +203,8 @@ namespace RaldaRa.Views.Events
 
         private static T GetResource<T>(string key)
         {
-            // Throws if the key is missing or holds another type. The device styles hold
-            // OnPlatform<T> entries, which only XAML unwraps, so they are unwrapped here.
-            var value = Application.Current.Resources[key];
-            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
+            // Throws if the key is missing or holds another type.
+            return (T)Application.Current.Resources[key];
         }
 
         private static string Translate(string key, string fallback)

@@ -20,7 +20,7 @@ namespace RaldaRa.Views.Events
             {
                 var descriptionLabel = new Label()
                 {
-                    FontSize = GetResource<double>("eventListLargeFontSize"),
+                    FontSize = (double)Application.Current.Resources["eventListLargeFontSize"],
                     Style = (Style)Application.Current.Resources["headerH3Dark"]
                 };
                 // Binding paths are plain strings resolved against the row's BindingContext; a
@@ -29,7 +29,7 @@ namespace RaldaRa.Views.Events
 
                 var titleLabel = new Label()
                 {
-                    FontSize = GetResource<double>("eventListSmallFontSize"),
+                    FontSize = (double)Application.Current.Resources["eventListSmallFontSize"],
                     Opacity = 0.8,
                     Style = (Style)Application.Current.Resources["bodySmallDark"]
                 };
@@ -37,7 +37,7 @@ namespace RaldaRa.Views.Events
 
                 var startDateLabel = new Label()
                 {
-                    FontSize = GetResource<double>("eventListMediumFontSize"),
+                    FontSize = (double)Application.Current.Resources["eventListMediumFontSize"],
                     Opacity = 0.8,
                     Style = (Style)Application.Current.Resources["headerH5Dark"]
                 };
@@ -48,7 +48,7 @@ namespace RaldaRa.Views.Events
 
                 var locationLabel = new Label()
                 {
-                    FontSize = GetResource<double>("eventListMediumFontSize"),
+                    FontSize = (double)Application.Current.Resources["eventListMediumFontSize"],
                     Opacity = 0.8,
                     Style = (Style)Application.Current.Resources["headerH5Dark"]
                 };
@@ -56,7 +56,7 @@ namespace RaldaRa.Views.Events
 
                 var coordinatorNameLabel = new Label()
                 {
-                    FontSize = GetResource<double>("eventListSmallFontSize"),
+                    FontSize = (double)Application.Current.Resources["eventListSmallFontSize"],
                     Opacity = 0.8,
                     Style = (Style)Application.Current.Resources["bodySmallDark"]
                 };
@@ -98,7 +98,7 @@ namespace RaldaRa.Views.Events
                                             startDateLabel,
                                             new Label()
                                             {
-                                                FontSize = GetResource<double>("eventListMediumFontSize"),
+                                                FontSize = (double)Application.Current.Resources["eventListMediumFontSize"],
                                                 Style = (Style)Application.Current.Resources["headerH5Dark"],
                                                 Text = " | ",
                                                 TextColor = (Color)Application.Current.Resources["semanticGray"]
@@ -116,7 +116,7 @@ namespace RaldaRa.Views.Events
                                             {
                                                 // This caption is the only text not bound to the
                                                 // item, so it is the same on every row.
-                                                FontSize = GetResource<double>("eventListSmallFontSize"),
+                                                FontSize = (double)Application.Current.Resources["eventListSmallFontSize"],
                                                 Opacity = 0.8,
                                                 Style = (Style)Application.Current.Resources["bodySmallDark"],
                                                 Text = ((IMarkupExtension<string>)new TranslateExtension()

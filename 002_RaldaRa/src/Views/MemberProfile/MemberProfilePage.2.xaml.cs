@@ -266,10 +266,8 @@ namespace RaldaRa.Views.MemberProfile {
 
         private static T Resource<T>(string key) {
             // This throws if the key is not in the application resources or the stored value is
-            // not a T. Application.Current must already exist before this page is built. The
-            // device styles hold OnPlatform<T> entries, which only XAML unwraps.
-            var value = Application.Current.Resources[key];
-            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
+            // not a T. Application.Current must already exist before this page is built.
+            return (T)Application.Current.Resources[key];
         }
 
         private static string Translate(string key, string fallback) {

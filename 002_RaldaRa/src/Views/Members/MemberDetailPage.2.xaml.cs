@@ -258,10 +258,8 @@ namespace RaldaRa.Views.Members
         {
             // Throws if the key is missing from the application resources or holds a different
             // type, so every key used on this page must exist with the matching type. It also
-            // requires Application.Current to be set before the page is built. The device styles
-            // hold OnPlatform<T> entries, which only XAML unwraps, so they are unwrapped here.
-            var value = Application.Current.Resources[key];
-            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
+            // requires Application.Current to be set before the page is built.
+            return (T)Application.Current.Resources[key];
         }
     }
 }

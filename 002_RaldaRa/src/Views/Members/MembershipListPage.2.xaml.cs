@@ -236,9 +236,8 @@ namespace RaldaRa.Views.Members
         private static T Resource<T>(string key)
         {
             // The key must exist in the application resources and hold a value of type T, or the
-            // cast throws. The device styles hold OnPlatform<T> entries, which only XAML unwraps.
-            var value = Application.Current.Resources[key];
-            return value is OnPlatform<T> onPlatform ? onPlatform : (T)value;
+            // cast throws.
+            return (T)Application.Current.Resources[key];
         }
 
         private static string Translate(string key, string fallback)
