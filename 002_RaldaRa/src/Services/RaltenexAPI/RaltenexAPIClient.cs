@@ -29,8 +29,6 @@ namespace RaldaRa.Services
         /// </summary>
         private static readonly string[] SessionKeys = { "Token", "TokenExpires", "MemberKey", "CampKey", "StateKey", "LanguageKey", "FullName", "ShouldShowExpiredMessage" };
 
-        private static LoginResponse loginResponse;
-
         private static UserInfo userInfo;
 
         static RaltenexAPIClient()
@@ -67,7 +65,6 @@ namespace RaldaRa.Services
                 var login = JsonConvert.DeserializeObject<LoginResponse>(await response.Content.ReadAsStringAsync());
                 if (login == null || !login.IsAuthorized || string.IsNullOrEmpty(login.AccessToken)) return false;
 
-                loginResponse = login;
                 userInfo = new UserInfo { Id = login.Indkey, CampKey = login.Campkey, IndAccountId = login.Acountid };
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", login.AccessToken);
 
@@ -130,7 +127,6 @@ namespace RaldaRa.Services
         /// </summary>
         public static void ClearLoginResponse()
         {
-            loginResponse = null;
             userInfo = null;
             client.DefaultRequestHeaders.Authorization = null;
         }
@@ -142,11 +138,11 @@ namespace RaldaRa.Services
 
         public static async Task CreateAnalyticLogin()
         {
-            if (loginResponse == null) return;
+            if (userInfo == null) return;
             var payload = new AnalyticLoginPayload
             {
-                AnlAccountId = loginResponse.Acountid,
-                AnlIndKey = loginResponse.Indkey,
+                AnlAccountId = userInfo.IndAccountId,
+                AnlIndKey = userInfo.Id,
                 AnlApplicationName = AppInfo.Name,
                 AnlDeviceName = DeviceInfo.Name,
                 AnlDeviceOs = DeviceInfo.Platform + " " + DeviceInfo.VersionString
@@ -357,23 +353,13 @@ namespace RaldaRa.Services
         /// Sends the photo as a JPEG form part and returns the response body (the new image path),
         /// or null on failure.
         /// </summary>
-        public static async Task<string> UploadImage(Stream image, string chuOrgKey)
+        public static Task<string> UploadImage(Stream image, string chuOrgKey)
         {
-            try
-            {
-                var content = new MultipartFormDataContent();
-                var file = new StreamContent(image);
-                file.Headers.ContentType = new MediaTypeHeaderValue("image/jpeg");
-                content.Add(file, "file", "church.jpg");
-                var response = await client.PostAsync($"api/churches/{Uri.EscapeDataString(chuOrgKey ?? "")}/image", content);
-                var body = await response.Content.ReadAsStringAsync();
-                return response.IsSuccessStatusCode ? body : null;
-            }
-            catch (Exception e)
-            {
-                Console.WriteLine(e.Message);
-                return null;
-            }
+            var content = new MultipartFormDataContent();
+            var file = new StreamContent(image);
+            file.Headers.ContentType = new MediaTypeHeaderValue("image/jpeg");
+            content.Add(file, "file", "church.jpg");
+            return SendRequestAsync(HttpMethod.Post, $"api/churches/{Uri.EscapeDataString(chuOrgKey ?? "")}/image", content);
         }
 
         /// <summary>
@@ -504,22 +490,7 @@ namespace RaldaRa.Services
         /// </summary>
         private static async Task<T> GetAsync<T>(string path) where T : class
         {
-            try
-            {
-                var response = await client.GetAsync(path);
-                var content = await response.Content.ReadAsStringAsync();
-                if (!response.IsSuccessStatusCode)
-                {
-                    Console.WriteLine($"Request {path} failed with status {response.StatusCode}: {content}");
-                    return null;
-                }
-                return JsonConvert.DeserializeObject<T>(content);
-            }
-            catch (Exception e)
-            {
-                Console.WriteLine(e.Message);
-                return null;
-            }
+            return Deserialize<T>(await SendRequestAsync(HttpMethod.Get, path, null));
         }
 
         /// <summary>
@@ -527,7 +498,7 @@ namespace RaldaRa.Services
         /// </summary>
         private static async Task<bool> SendAsync(HttpMethod method, string path, object body)
         {
-            return (await SendRequestAsync(method, path, body)) != null;
+            return (await SendRequestAsync(method, path, Json(body))) != null;
         }
 
         /// <summary>
@@ -535,7 +506,16 @@ namespace RaldaRa.Services
         /// </summary>
         private static async Task<T> SendAsync<T>(HttpMethod method, string path, object body) where T : class
         {
-            var content = await SendRequestAsync(method, path, body);
+            return Deserialize<T>(await SendRequestAsync(method, path, Json(body)));
+        }
+
+        private static HttpContent Json(object body)
+        {
+            return new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
+        }
+
+        private static T Deserialize<T>(string content) where T : class
+        {
             try
             {
                 return content == null ? null : JsonConvert.DeserializeObject<T>(content);
@@ -548,24 +528,21 @@ namespace RaldaRa.Services
         }
 
         /// <summary>
-        /// Sends the body as JSON; the answer's body on a 2xx status, null otherwise.
+        /// The answer's body on a 2xx status, null otherwise.
         /// </summary>
-        private static async Task<string> SendRequestAsync(HttpMethod method, string path, object body)
+        private static async Task<string> SendRequestAsync(HttpMethod method, string path, HttpContent content)
         {
             try
             {
-                var request = new HttpRequestMessage(method, path)
-                {
-                    Content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json")
-                };
+                var request = new HttpRequestMessage(method, path) { Content = content };
                 var response = await client.SendAsync(request);
-                var content = await response.Content.ReadAsStringAsync();
+                var answer = await response.Content.ReadAsStringAsync();
                 if (!response.IsSuccessStatusCode)
                 {
-                    Console.WriteLine($"Request {method} {path} failed with status {response.StatusCode}: {content}");
+                    Console.WriteLine($"Request {method} {path} failed with status {response.StatusCode}: {answer}");
                     return null;
                 }
-                return content;
+                return answer;
             }
             catch (Exception e)
             {
