@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.CompilerServices;
 using RaldaRa.Server;
 using Xunit;
@@ -23,5 +24,18 @@ namespace RaldaRa.Tests
             Environment.SetEnvironmentVariable("BIBLE_API_URL", StandInServer.BibleApiUrl);
             Environment.SetEnvironmentVariable("TRANSLATION_API_URL", StandInServer.TranslationApiUrl);
         }
+    }
+
+    /// <summary>
+    /// The phone of each test keeps the app's SecureStorage and Preferences in a file of its own,
+    /// deleted after the test.
+    /// </summary>
+    public abstract class PhoneStorageTests : IDisposable
+    {
+        readonly string storage = Path.Combine(Path.GetTempPath(), "raldara-" + Guid.NewGuid().ToString("N") + ".json");
+
+        protected PhoneStorageTests() => Environment.SetEnvironmentVariable("RALDARA_STORAGE_FILE", storage);
+
+        public virtual void Dispose() => File.Delete(storage);
     }
 }

@@ -1,9 +1,7 @@
 using System;
-using System.IO;
 using System.Linq;
 using RaldaRa.Device;
 using RaldaRa.Views.Churches;
-using RaldaRa.Views.Login;
 using Xamarin.Forms;
 using Xunit;
 
@@ -14,24 +12,16 @@ namespace RaldaRa.Tests
     /// stand-in server. Every test opens Church Ministry from the menu; data a test adds carries a
     /// name of its own, since the server keeps what earlier tests saved.
     /// </summary>
-    public class ChurchPagesTests
+    public class ChurchPagesTests : PhoneStorageTests
     {
-        readonly Phone phone = new Phone();
+        readonly Phone phone;
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
 
         public ChurchPagesTests()
         {
-            Environment.SetEnvironmentVariable("RALDARA_STORAGE_FILE", Path.Combine(Path.GetTempPath(), "raldara-churches-" + tag + ".json"));
-            phone.Start();
-            Do("tap SignInButton");
-            if (phone.Page is LoginPage)
-            {
-                Do("type usernameEntry demo");
-                Do("type passwordEntry demo1234");
-                Do("tap loginButton");
-            }
-            Do("tap navigationIcon");
-            Assert.IsType<ChurchSearchPage>(Page("tap Church Ministry"));
+            phone = DeviceTests.LoggedIn();
+            DeviceTests.FromDrawer(phone, "Church Ministry");
+            Assert.IsType<ChurchSearchPage>(phone.Page);
         }
 
         string Do(string command) => phone.Do(command);

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Threading.Tasks;
 using RaldaRa.Device;
 using RaldaRa.Server;
@@ -12,17 +11,13 @@ using Xunit;
 namespace RaldaRa.Tests
 {
     // The app's jobs from its start, run as a user runs them: the phone stand-in, the app, the stand-in server.
-    public class DeviceTests : IDisposable
+    public class DeviceTests : PhoneStorageTests
     {
-        readonly string storage = Path.Combine(Path.GetTempPath(), "raldara-device-" + Guid.NewGuid().ToString("N") + ".json");
-
-        public DeviceTests() => Environment.SetEnvironmentVariable("RALDARA_STORAGE_FILE", storage);
-
-        public void Dispose()
+        public override void Dispose()
         {
             Connectivity.SetNetworkAccess(NetworkAccess.Internet);
             StandInServer.TokenLifetime = null;
-            File.Delete(storage);
+            base.Dispose();
         }
 
         static Phone Started()
@@ -113,7 +108,7 @@ namespace RaldaRa.Tests
             Assert.DoesNotContain("ALERT", phone.Do("answer OK"));
         }
         // Opens the drawer unless it is open already, then taps one of its items.
-        static string FromDrawer(Phone phone, string item)
+        internal static string FromDrawer(Phone phone, string item)
         {
             if (!phone.Screen.Contains("Label logoutNavigationLabel"))
                 phone.Do("tap navigationIcon");

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using RaldaRa.Device;
@@ -16,14 +15,8 @@ namespace RaldaRa.Tests
 {
     // The home jobs of the member after logging in: the dashboard and the pages it opens (daily reading, prayer
     // center, events, announcements), driven on the phone stand-in against the stand-in server.
-    public class HomePagesTests : IDisposable
+    public class HomePagesTests : PhoneStorageTests
     {
-        readonly string storage = Path.Combine(Path.GetTempPath(), "raldara-home-" + Guid.NewGuid().ToString("N") + ".json");
-
-        public HomePagesTests() => Environment.SetEnvironmentVariable("RALDARA_STORAGE_FILE", storage);
-
-        public void Dispose() => File.Delete(storage);
-
         // The header date as the page shows it (DatetimeToMonthAndDayConverter).
         static string MonthAndDay(DateTime date) =>
             (string)((IValueConverter)Application.Current.Resources["DatetimeToMonthAndDayConverter"])

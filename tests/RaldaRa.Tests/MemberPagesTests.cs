@@ -9,19 +9,13 @@ namespace RaldaRa.Tests
     /// The member list, member detail, profile and profile edit pages, driven on the device stand-in from the
     /// app's start against the stand-in server (demo member Daniel Morgan, camp Springfield).
     /// </summary>
-    public class MemberPagesTests
+    public class MemberPagesTests : PhoneStorageTests
     {
-        public MemberPagesTests()
-        {
-            Environment.SetEnvironmentVariable("RALDARA_STORAGE_FILE", Path.Combine(Path.GetTempPath(), "raldara-member-tests-" + Guid.NewGuid() + ".json"));
-        }
-
         // Starts the app, signs the demo member in and opens a page from the drawer.
         static Phone OpenFromDrawer(string drawerItem)
         {
             var phone = DeviceTests.LoggedIn();
-            phone.Do("tap navigationIcon");
-            phone.Do("tap " + drawerItem);
+            DeviceTests.FromDrawer(phone, drawerItem);
             return phone;
         }
 
