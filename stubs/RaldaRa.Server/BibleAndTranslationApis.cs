@@ -50,7 +50,7 @@ namespace RaldaRa.Server
                     ["id"] = S(l, "id"), ["languageName"] = S(l, "languageName"), ["languageDescription"] = S(l, "languageDescription")
                 }).ToArray())));
 
-            app.MapGet("/translationapi/element/GetAllComponents", () => Send(translations["components"].DeepClone()));
+            app.MapGet("/translationapi/element/GetAllComponents", () => Send(translations["components"]));
 
             app.MapGet("/translationapi/element/GetElementsByComponentAndLanguage", (string app_key, string cmp_key, string lng_key) =>
             {

@@ -49,6 +49,7 @@ namespace RaldaRa.Server
                 if (!store.Tokens.TryGetValue(token, out var session) || session.Expires <= DateTime.UtcNow)
                     return Results.Unauthorized();
                 context.HttpContext.Items["user"] = session.User;
+                context.HttpContext.Items["token"] = token;
                 return await next(context);
             });
 
@@ -69,11 +70,11 @@ namespace RaldaRa.Server
 
         static void MapSession(RouteGroupBuilder api, Store store)
         {
-            api.MapPost("/account/logout", (HttpRequest request) =>
+            api.MapPost("/account/logout", (HttpContext context) =>
             {
                 lock (store)
                 {
-                    store.Tokens.TryRemove(request.Headers.Authorization.ToString().Substring(7).Trim(), out _);
+                    store.Tokens.TryRemove((string)context.Items["token"], out _);
                     store.SaveTokens();
                 }
                 return Results.NoContent();
@@ -108,35 +109,26 @@ namespace RaldaRa.Server
 
         static void MapMembers(RouteGroupBuilder api, Store store)
         {
-            api.MapGet("/members/{indKey}/announcements", (string indKey) =>
+            api.MapGet("/members/{indKey}/announcements", (string indKey) => WithMember(store, indKey, member =>
             {
-                lock (store)
-                {
-                    var member = Member(store, indKey);
-                    if (member == null)
-                        return Error(404, "Unknown member.");
-                    var orgs = new[] { S(member, "camp_key"), S(member, "_state_key") };
-                    return Send(new JsonArray(store.List("announcements").Where(a => orgs.Contains(S(a, "_org"))).Select(a => (JsonNode)Out(a)).ToArray()));
-                }
-            });
+                var orgs = Orgs(member);
+                return Send(new JsonArray(store.List("announcements").Where(a => orgs.Contains(S(a, "_org"))).Select(a => (JsonNode)Out(a)).ToArray()));
+            }));
 
             api.MapGet("/members/{indKey}/events", (string indKey, string from, string to) =>
             {
                 if (!DateTime.TryParseExact(from, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var first)
                     || !DateTime.TryParseExact(to, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var last))
                     return Error(400, "from and to must be yyyy-MM-dd dates.");
-                lock (store)
+                return WithMember(store, indKey, member =>
                 {
-                    var member = Member(store, indKey);
-                    if (member == null)
-                        return Error(404, "Unknown member.");
-                    var orgs = new[] { S(member, "camp_key"), S(member, "_state_key") };
+                    var orgs = Orgs(member);
                     var events = store.List("events")
                         .Where(e => orgs.Contains(S(e, "mtg_host_org_key")) && D(e, "mtg_start_date").Date >= first && D(e, "mtg_start_date").Date <= last)
                         .OrderBy(e => D(e, "mtg_start_date_time"))
                         .Select(e => (JsonNode)Out(e));
                     return Send(new JsonObject { ["meetings"] = new JsonArray(events.ToArray()) });
-                }
+                });
             });
 
             api.MapGet("/events/{mtgKey}/scripture-distribution", (string mtgKey) =>
@@ -163,7 +155,7 @@ namespace RaldaRa.Server
                 lock (store)
                 {
                     var readings = store.List("readings");
-                    return Send(readings[(day.DayOfYear - 1) % readings.Count].DeepClone());
+                    return Send(readings[(day.DayOfYear - 1) % readings.Count]);
                 }
             });
 
@@ -188,39 +180,22 @@ namespace RaldaRa.Server
                 }
             });
 
-            api.MapGet("/members/{indKey}/profile", (string indKey) =>
-            {
-                lock (store)
-                {
-                    var member = Member(store, indKey);
-                    return member == null ? Error(404, "Unknown member.") : Send(Profile(member));
-                }
-            });
+            api.MapGet("/members/{indKey}/profile", (string indKey) => WithMember(store, indKey, member => Send(Profile(member))));
 
             api.MapPut("/members/{indKey}/profile", async (string indKey, HttpRequest request) =>
             {
                 var body = await Body(request) as JsonObject;
                 if (Empty(body, "first_name") || Empty(body, "last_name"))
                     return Error(400, "first_name and last_name are required.");
-                lock (store)
+                return WithMember(store, indKey, member =>
                 {
-                    var member = Member(store, indKey);
-                    if (member == null)
-                        return Error(404, "Unknown member.");
                     foreach (var (key, value) in body.Where(p => p.Key != "ind_key" && !p.Key.StartsWith("_")).ToList())
                         member[key] = value?.DeepClone();
                     return Send(Profile(member));
-                }
+                });
             });
 
-            api.MapGet("/members/{indKey}", (string indKey) =>
-            {
-                lock (store)
-                {
-                    var member = Member(store, indKey);
-                    return member == null ? Error(404, "Unknown member.") : Send(Out(member));
-                }
-            });
+            api.MapGet("/members/{indKey}", (string indKey) => WithMember(store, indKey, member => Send(Out(member))));
 
             api.MapGet("/camps/{campKey}/members", (string campKey) => MemberList(store, "camp_key", campKey));
             api.MapGet("/states/{stateKey}/members", (string stateKey) => MemberList(store, "_state_key", stateKey));
@@ -240,6 +215,9 @@ namespace RaldaRa.Server
             }
             return categories;
         }
+
+        /// <summary>The organisations whose announcements and events the member sees: the camp and the state.</summary>
+        static string[] Orgs(JsonObject member) => new[] { S(member, "camp_key"), S(member, "_state_key") };
 
         static JsonObject Profile(JsonObject member) =>
             Defaults(Out(member), ("allow_email_flag", false), ("widow_flag", false), ("cp_qualified_flag", false), ("cp_media_flag", false),
@@ -278,7 +256,7 @@ namespace RaldaRa.Server
                     return Error(400, "chu_org_name and chu_cmp_org_key are required.");
                 lock (store)
                 {
-                    var camp = Find(store.Data["camps"].AsArray(), "key", S(body, "chu_cmp_org_key"));
+                    var camp = Find(store.List("camps"), "key", S(body, "chu_cmp_org_key"));
                     var anyMember = Find(store.List("members"), "camp_key", S(body, "chu_cmp_org_key"));
                     var church = new JsonObject
                     {
@@ -437,12 +415,19 @@ namespace RaldaRa.Server
             });
         }
 
-        static IResult WithChurch(Store store, string chuOrgKey, Func<JsonObject, IResult> action)
+        static IResult WithChurch(Store store, string chuOrgKey, Func<JsonObject, IResult> action) =>
+            With(store, () => Church(store, chuOrgKey), "Unknown church.", action);
+
+        static IResult WithMember(Store store, string indKey, Func<JsonObject, IResult> action) =>
+            With(store, () => Member(store, indKey), "Unknown member.", action);
+
+        /// <summary>The action's answer for the record found under the store's lock, or 404 with the message when there is none.</summary>
+        static IResult With(Store store, Func<JsonObject> find, string unknown, Func<JsonObject, IResult> action)
         {
             lock (store)
             {
-                var church = Church(store, chuOrgKey);
-                return church == null ? Error(404, "Unknown church.") : action(church);
+                var record = find();
+                return record == null ? Error(404, unknown) : action(record);
             }
         }
 
@@ -707,7 +692,7 @@ namespace RaldaRa.Server
         {
             foreach (var (route, name) in new[] { ("countries", "countries"), ("support-levels", "supportLevels"), ("rankings", "rankings"), ("visit-contact-types", "visitContactTypes"),
                 ("service-types", "serviceTypes"), ("attire-types", "attireTypes"), ("presentation-media-types", "presentationMediaTypes") })
-                api.MapGet("/lookups/" + route, () => { lock (store) return Send(store.Lookup(name).DeepClone()); });
+                api.MapGet("/lookups/" + route, () => { lock (store) return Send(store.Lookup(name)); });
 
             api.MapGet("/lookups/address-options", () =>
             {
