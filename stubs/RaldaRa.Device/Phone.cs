@@ -81,20 +81,6 @@ namespace RaldaRa.Device
             }
         }
 
-        /// <summary>Puts a page on screen as the main page and lets it settle.</summary>
-        public void Show(Page page)
-        {
-            using (mainThread.Enter())
-            {
-                if (Application.Current == null)
-                    new Application();
-                if (application != Application.Current)
-                    Attach(Application.Current);
-                application.MainPage = page;
-                Settle();
-            }
-        }
-
         /// <summary>Runs one typed command, lets the app settle and returns the screen.</summary>
         public string Do(string command)
         {
@@ -124,7 +110,7 @@ namespace RaldaRa.Device
         void Attach(Application app)
         {
             application = app;
-            app.DescendantAdded += (s, e) => Hook(e.Element);
+            app.DescendantAdded += (s, e) => Enable(e.Element);
             app.PropertyChanged += (s, e) =>
             {
                 if (e.PropertyName == nameof(Application.MainPage) && app.MainPage != null)
@@ -134,30 +120,35 @@ namespace RaldaRa.Device
                 Hook(app.MainPage);
         }
 
-        // What a renderer does for each element: pages are platform-enabled (their alerts reach the phone),
-        // scroll requests are completed, and a date or time picker that is given the focus opens its dialog (it
-        // shows on screen, even when the picker is hidden, until a date or time is set).
+        // A page set as the main page or pushed modally comes with its whole tree; the application reports
+        // each element added below it one by one.
         void Hook(Element element)
         {
             foreach (var e in new[] { element }.Concat(element.Descendants()))
+                Enable(e);
+        }
+
+        // What a renderer does for each element: pages are platform-enabled (their alerts reach the phone),
+        // scroll requests are completed, and a date or time picker that is given the focus opens its dialog (it
+        // shows on screen, even when the picker is hidden, until a date or time is set).
+        void Enable(Element e)
+        {
+            if (e is Page page)
+                page.IsPlatformEnabled = true;
+            if ((e is DatePicker || e is TimePicker) && e is VisualElement picker && !picker.IsPlatformEnabled)
             {
-                if (e is Page page)
-                    page.IsPlatformEnabled = true;
-                if ((e is DatePicker || e is TimePicker) && e is VisualElement picker && !picker.IsPlatformEnabled)
+                picker.FocusChangeRequested += (s, args) =>
                 {
-                    picker.FocusChangeRequested += (s, args) =>
-                    {
-                        args.Result = true;
-                        ((IVisualElementController)picker).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, args.Focus);
-                    };
-                    picker.IsPlatformEnabled = true;
-                }
-                if (e is ScrollView scroll && !scroll.IsPlatformEnabled)
-                {
-                    scroll.ScrollToRequested += (s, args) =>
-                        mainThread.Post(() => ((IScrollViewController)scroll).SendScrollFinished());
-                    scroll.IsPlatformEnabled = true;
-                }
+                    args.Result = true;
+                    ((IVisualElementController)picker).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, args.Focus);
+                };
+                picker.IsPlatformEnabled = true;
+            }
+            if (e is ScrollView scroll && !scroll.IsPlatformEnabled)
+            {
+                scroll.ScrollToRequested += (s, args) =>
+                    mainThread.Post(() => ((IScrollViewController)scroll).SendScrollFinished());
+                scroll.IsPlatformEnabled = true;
             }
         }
 

@@ -130,13 +130,7 @@ namespace RaldaRa.Device
 
         public string GetHash(string input) => GetMD5Hash(input);
 
-        public string GetMD5Hash(string input)
-        {
-            var sb = new StringBuilder();
-            foreach (var b in MD5.HashData(Encoding.UTF8.GetBytes(input)))
-                sb.Append(b.ToString("x2"));
-            return sb.ToString();
-        }
+        public string GetMD5Hash(string input) => Convert.ToHexStringLower(MD5.HashData(Encoding.UTF8.GetBytes(input)));
 
         // Android's text sizes in device-independent units.
         public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes)
@@ -229,15 +223,10 @@ namespace RaldaRa.Device
     class WebRequestWatch : IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>>
     {
         static int inFlight;
-        static IDisposable subscription;
 
         public static int InFlight => Volatile.Read(ref inFlight);
 
-        public static void Install()
-        {
-            if (subscription == null)
-                subscription = DiagnosticListener.AllListeners.Subscribe(new WebRequestWatch());
-        }
+        public static void Install() => DiagnosticListener.AllListeners.Subscribe(new WebRequestWatch());
 
         public void OnNext(DiagnosticListener listener)
         {

@@ -155,7 +155,7 @@ namespace RaldaRa.Device
                     foreach (var pin in map.Pins)
                     {
                         targets.Add(new Target { Element = map, Text = pin.Label, Item = pin });
-                        sb.AppendLine("  pin " + Join(pin.Label, pin.Address));
+                        sb.AppendLine("  pin " + pin.Label);
                     }
                     return;
             }
@@ -250,12 +250,8 @@ namespace RaldaRa.Device
                     return;
                 case "type":
                     var typed = rest.Split(new[] { ' ' }, 2);
-                    var field = Find(typed[0], t => t.Element is InputView || t.Element is SearchBar).Element;
-                    var text = typed.Length > 1 ? typed[1] : "";
-                    if (field is InputView input)
-                        input.Text = text;
-                    else
-                        ((SearchBar)field).Text = text;
+                    var field = (InputView)Find(typed[0], t => t.Element is InputView).Element;
+                    field.Text = typed.Length > 1 ? typed[1] : "";
                     return;
                 case "pick":
                     var pick = NameAndIndex(rest);

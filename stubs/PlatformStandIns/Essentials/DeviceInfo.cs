@@ -65,20 +65,10 @@ namespace Xamarin.Essentials
 
         public static Task InvokeOnMainThreadAsync(Action action)
         {
-            var done = new TaskCompletionSource<bool>();
-            BeginInvokeOnMainThread(() =>
-            {
-                try
-                {
-                    action();
-                    done.SetResult(true);
-                }
-                catch (Exception ex)
-                {
-                    done.SetException(ex);
-                }
-            });
-            return done.Task;
+            if (Device.IsInvokeRequired)
+                return Device.InvokeOnMainThreadAsync(action);
+            action();
+            return Task.CompletedTask;
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the Xamarin.Essentials calls that hand work to the phone's other apps and sensors
-// (Geolocation, Browser, Email, PhoneDialer, Sms, Map, MediaPicker, FileSystem): each prints what the app
-// asked of the phone. There is no location fix and no photo here, so those calls answer null.
+// (Geolocation, Browser, Email, PhoneDialer, Sms, Map, MediaPicker): each prints what the app asked of the
+// phone. There is no location fix and no photo here, so those calls answer null. FileSystem gives a cache
+// folder in the temp folder.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -172,8 +173,6 @@ namespace Xamarin.Essentials
 
     public static class MediaPicker
     {
-        public static bool IsCaptureSupported => false;
-
         public static Task<FileResult> CapturePhotoAsync(MediaPickerOptions options = null)
         {
             Phone.Print("camera asked: no camera, no photo");

@@ -32,12 +32,10 @@ namespace Xamarin.Forms.Maps
     {
         public static readonly BindableProperty TypeProperty = BindableProperty.Create(nameof(Type), typeof(PinType), typeof(Pin), default(PinType));
         public static readonly BindableProperty PositionProperty = BindableProperty.Create(nameof(Position), typeof(Position), typeof(Pin), default(Position));
-        public static readonly BindableProperty AddressProperty = BindableProperty.Create(nameof(Address), typeof(string), typeof(Pin), default(string));
         public static readonly BindableProperty LabelProperty = BindableProperty.Create(nameof(Label), typeof(string), typeof(Pin), default(string));
 
         public PinType Type { get => (PinType)GetValue(TypeProperty); set => SetValue(TypeProperty, value); }
         public Position Position { get => (Position)GetValue(PositionProperty); set => SetValue(PositionProperty, value); }
-        public string Address { get => (string)GetValue(AddressProperty); set => SetValue(AddressProperty, value); }
         public string Label { get => (string)GetValue(LabelProperty); set => SetValue(LabelProperty, value); }
 
         public event EventHandler<PinClickedEventArgs> InfoWindowClicked;
@@ -51,42 +49,29 @@ namespace Xamarin.Forms.Maps
 
     public struct Distance
     {
-        const double metersPerMile = 1609.344;
-        const double metersPerKilometer = 1000.0;
-
         public Distance(double meters)
         {
             Meters = meters;
         }
 
         public double Meters { get; }
-        public double Miles => Meters / metersPerMile;
-        public double Kilometers => Meters / metersPerKilometer;
 
-        public static Distance FromMiles(double miles) => new Distance(miles * metersPerMile);
+        public static Distance FromMiles(double miles) => new Distance(miles * 1609.344);
     }
 
+    // The region a map is moved to: a center and a radius around it.
     public sealed class MapSpan
     {
-        const double earthRadiusKm = 6371;
-
-        public MapSpan(Position center, double latitudeDegrees, double longitudeDegrees)
+        MapSpan(Position center, Distance radius)
         {
             Center = center;
-            LatitudeDegrees = Math.Min(Math.Max(latitudeDegrees, 8.99321e-05), 90.0);
-            LongitudeDegrees = Math.Min(Math.Max(longitudeDegrees, 8.99321e-05), 180.0);
+            Radius = radius;
         }
 
         public Position Center { get; }
-        public double LatitudeDegrees { get; }
-        public double LongitudeDegrees { get; }
+        public Distance Radius { get; }
 
-        public static MapSpan FromCenterAndRadius(Position center, Distance radius)
-        {
-            double latitudeDegrees = 2 * radius.Kilometers / earthRadiusKm * 180 / Math.PI;
-            double longitudeDegrees = latitudeDegrees / Math.Max(Math.Cos(center.Latitude * Math.PI / 180), 1e-6);
-            return new MapSpan(center, latitudeDegrees, longitudeDegrees);
-        }
+        public static MapSpan FromCenterAndRadius(Position center, Distance radius) => new MapSpan(center, radius);
     }
 
     public class Map : View
@@ -105,7 +90,7 @@ namespace Xamarin.Forms.Maps
     {
         public Task<IEnumerable<Position>> GetPositionsForAddressAsync(string address)
         {
-            Console.WriteLine("[phone] geocoder asked for " + address + ": no map service, no position");
+            Xamarin.Essentials.Phone.Print("geocoder asked for " + address + ": no map service, no position");
             return Task.FromResult(Enumerable.Empty<Position>());
         }
     }
