@@ -148,11 +148,24 @@ namespace Android.Runtime
 			IntPtr t = ((delegate* unmanaged<IntPtr, IntPtr>) Fn (e) [ExceptionOccurredIdx]) (e);
 			((delegate* unmanaged<IntPtr, void>) Fn (e) [ExceptionClearIdx]) (e);
 			IntPtr cls = GetObjectClass (t);
-			string className = GetString (CallObjectMethod (cls, GetMethodID (GetObjectClass (cls), "getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			string className = GetClassName (cls);
 			string text = GetString (CallObjectMethod (t, GetMethodID (cls, "toString", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			DeleteLocalRef (cls);
 			DeleteLocalRef (t);
 			throw new Java.Lang.Throwable (className, text);
+		}
+
+		static IntPtr id_getName;
+
+		/// <summary>The Java class's name as Class.getName gives it (java.lang.String).</summary>
+		internal static string GetClassName (IntPtr jclass)
+		{
+			if (id_getName == IntPtr.Zero) {
+				IntPtr classClass = FindClass ("java/lang/Class");
+				id_getName = GetMethodID (classClass, "getName", "()Ljava/lang/String;");
+				DeleteLocalRef (classClass);
+			}
+			return GetString (CallObjectMethod (jclass, id_getName), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr Utf8 (string s, byte* buf, int size)
@@ -180,8 +193,9 @@ namespace Android.Runtime
 		internal static IntPtr FindClass (string classname)
 		{
 			IntPtr e = Env;
-			byte* name = stackalloc byte [Encoding.UTF8.GetMaxByteCount (classname.Length) + 1];
-			IntPtr r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e) [FindClassIdx]) (e, Utf8 (classname, name, Encoding.UTF8.GetMaxByteCount (classname.Length) + 1));
+			int size = Encoding.UTF8.GetMaxByteCount (classname.Length) + 1;
+			byte* name = stackalloc byte [size];
+			IntPtr r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e) [FindClassIdx]) (e, Utf8 (classname, name, size));
 			Check (e);
 			return r;
 		}

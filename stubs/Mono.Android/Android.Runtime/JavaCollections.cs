@@ -253,7 +253,7 @@ namespace Android.Runtime
 		static IntPtr set_class;
 		static IntPtr id_size, id_add, id_remove, id_contains, id_clear, id_toArray;
 
-		static IntPtr SetClass {
+		internal static IntPtr SetClass {
 			get { return JNIEnv.FindClass ("java/util/Set", ref set_class); }
 		}
 
@@ -381,13 +381,12 @@ namespace Android.Runtime
 			get {
 				IntPtr keySet = JavaConvert.Call (Handle, ref id_keySet, MapClass, "keySet", "()Ljava/util/Set;");
 				try {
-					return JavaConvert.ToList<K> (keySet, ref id_toArray, JNIEnv.FindClass ("java/util/Set", ref set_class));
+					return JavaConvert.ToList<K> (keySet, ref id_toArray, JavaSet<K>.SetClass);
 				} finally {
 					JNIEnv.DeleteLocalRef (keySet);
 				}
 			}
 		}
-		static IntPtr set_class;
 
 		public ICollection<V> Values {
 			get {

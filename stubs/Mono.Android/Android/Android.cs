@@ -166,18 +166,13 @@ namespace Android.Text
 			return (Java.Lang.Object []) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getSpans, args), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));
 		}
 
-		public int GetSpanStart (Java.Lang.Object what)
+		public unsafe int GetSpanStart (Java.Lang.Object what)
 		{
-			return SpanIndex (ref id_getSpanStart, "getSpanStart", what);
-		}
-
-		unsafe int SpanIndex (ref IntPtr id, string name, Java.Lang.Object what)
-		{
-			if (id == IntPtr.Zero)
-				id = JNIEnv.GetMethodID (class_ref, name, "(Ljava/lang/Object;)I");
+			if (id_getSpanStart == IntPtr.Zero)
+				id_getSpanStart = JNIEnv.GetMethodID (class_ref, "getSpanStart", "(Ljava/lang/Object;)I");
 			JValue* args = stackalloc JValue [1];
 			args [0] = new JValue (what);
-			return JNIEnv.CallIntMethod (Handle, id, args);
+			return JNIEnv.CallIntMethod (Handle, id_getSpanStart, args);
 		}
 
 		protected override IntPtr ThresholdClass {

@@ -129,7 +129,6 @@ namespace Java.Lang
 	{
 		static readonly Dictionary<string, List<Type>> registered = new Dictionary<string, List<Type>> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
-		static IntPtr id_getName;
 
 		static void Scan (Assembly assembly)
 		{
@@ -185,16 +184,11 @@ namespace Java.Lang
 
 		static Type Choose (IntPtr handle, Type target)
 		{
-			if (id_getName == IntPtr.Zero) {
-				IntPtr classClass = JNIEnv.FindClass ("java/lang/Class");
-				id_getName = JNIEnv.GetMethodID (classClass, "getName", "()Ljava/lang/String;");
-				JNIEnv.DeleteLocalRef (classClass);
-			}
 			// From the object's own class up through its superclasses: the first class with a
 			// registered managed type that is a target wins.
 			IntPtr cls = JNIEnv.GetObjectClass (handle);
 			while (cls != IntPtr.Zero) {
-				string name = JNIEnv.GetString (JNIEnv.CallObjectMethod (cls, id_getName), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
+				string name = JNIEnv.GetClassName (cls).Replace ('.', '/');
 				Type found = Find (name, target);
 				if (found != null) {
 					JNIEnv.DeleteLocalRef (cls);
