@@ -123,8 +123,8 @@ namespace RaldaRa
         public static bool IsASmallDevice()
         {
             var mainDisplayInfo = DeviceDisplay.MainDisplayInfo;
-            var width = mainDisplayInfo.Width;
-            var height = mainDisplayInfo.Height;
+            var width = System.Math.Min(mainDisplayInfo.Width, mainDisplayInfo.Height);
+            var height = System.Math.Max(mainDisplayInfo.Width, mainDisplayInfo.Height);
 
             // Both sides must fit, so 768x1400 is not small. Width and height are in physical
             // pixels, not device-independent units.
@@ -134,8 +134,8 @@ namespace RaldaRa
         public static bool IsALargeDevice()
         {
             var mainDisplayInfo = DeviceDisplay.MainDisplayInfo;
-            var width = mainDisplayInfo.Width;
-            var height = mainDisplayInfo.Height;
+            var width = System.Math.Min(mainDisplayInfo.Width, mainDisplayInfo.Height);
+            var height = System.Math.Max(mainDisplayInfo.Width, mainDisplayInfo.Height);
 
             // Both sides must reach the limit; 1536x1900 falls through to the general style.
             return (width >= largeWidthResolution && height >= largeHeightResolution);
@@ -143,8 +143,8 @@ namespace RaldaRa
         public static bool IsATinyDevice()
         {
             var mainDisplayInfo = DeviceDisplay.MainDisplayInfo;
-            var width = mainDisplayInfo.Width;
-            var height = mainDisplayInfo.Height;
+            var width = System.Math.Min(mainDisplayInfo.Width, mainDisplayInfo.Height);
+            var height = System.Math.Max(mainDisplayInfo.Width, mainDisplayInfo.Height);
 
             return (width <= tinyWidthResolution && height <= tinyHeightResolution);
         }
