@@ -53,8 +53,8 @@ namespace RaldaRa.Services.Translations
 		}
 
 		/// <summary>
-		/// Not synchronized; a second request made while one fetch is running is dropped rather
-		/// than queued.
+		/// Not synchronized; a second request made while one fetch is running is not started at
+		/// once, the active language is checked again when the running fetch ends.
 		/// </summary>
 		static bool Fetching = false;
 
@@ -76,6 +76,8 @@ namespace RaldaRa.Services.Translations
 			{
 				Fetching = false;
 			}
+
+			if(!languages.ContainsKey(ActiveLanguage.Code)) Init();
 		}
 
 		/// <summary>
