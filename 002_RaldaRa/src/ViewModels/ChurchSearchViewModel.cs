@@ -73,7 +73,7 @@ namespace RaldaRa.ViewModels
                 if (_filteredChurches != null)
                 {
                     //do search
-                    var result = _filteredChurches.Where((church) => church.ChuName.ToLower().Contains(_searchText)).ToList();
+                    var result = _filteredChurches.Where((church) => (church.ChuName ?? string.Empty).ToLower().Contains(_searchText)).ToList();
                     if (result != null && result.Any())
                     {
                         filteredChurches  = new ObservableCollection<Church>(result);
@@ -99,7 +99,7 @@ namespace RaldaRa.ViewModels
                             pin.InfoWindowClicked += async (sender, e) =>
                             {
                                 Pin clickedPin = (Pin)sender;
-                                Church foundChurch = this.Churches.First((item) => item.ChuName == clickedPin.Label);
+                                Church foundChurch = this.Churches.FirstOrDefault((item) => item.ChuName == clickedPin.Label);
                                 if (foundChurch != null)
                                 {
                                     await this.Navigation.PushAsync(new ChurchDetailPage(foundChurch.ChuOrgKey));
@@ -233,7 +233,7 @@ namespace RaldaRa.ViewModels
             {
                 if (_searchText != null && _searchText != value)
                 {
-                    _searchText = value.ToLower() ?? string.Empty;
+                    _searchText = value?.ToLower() ?? string.Empty;
                     OnPropertyChanged(nameof(SearchText));
                     //do a search
                     if (this.SearchChurchesCommand.CanExecute(null))
@@ -363,7 +363,7 @@ namespace RaldaRa.ViewModels
             Task.Run(() => this.GetMapLocation());
 
             //load churches in background
-            Task.Run(() => this.LoadChurches());
+            MainThread.BeginInvokeOnMainThread(() => this.LoadChurches());
         }
 
         public ChurchSearchViewModel(INavigation navigation) : this()
@@ -418,7 +418,7 @@ namespace RaldaRa.ViewModels
                     pin.InfoWindowClicked += async (sender, e) =>
                     {
                         Pin clickedPin = (Pin)sender;
-                        Church foundChurch = this.Churches.First((church) => church.ChuName == clickedPin.Label);
+                        Church foundChurch = this.Churches.FirstOrDefault((church) => church.ChuName == clickedPin.Label);
                         if (foundChurch != null)
                         {
                             await this.Navigation.PushAsync(new ChurchDetailPage(foundChurch.ChuOrgKey));
@@ -655,7 +655,7 @@ namespace RaldaRa.ViewModels
                     pin.InfoWindowClicked += async (sender, e) =>
                     {
                         Pin clickedPin = (Pin)sender;
-                        Church foundChurch = this.Churches.First((church) => church.ChuName == clickedPin.Label);
+                        Church foundChurch = this.Churches.FirstOrDefault((church) => church.ChuName == clickedPin.Label);
                         if (foundChurch != null)
                         {
                             await this.Navigation.PushAsync(new ChurchDetailPage(foundChurch.ChuOrgKey));
@@ -762,15 +762,13 @@ namespace RaldaRa.ViewModels
         //reloads the churches and rebuilds the filtered list and pins
         private async void UpdateChurchLists()
         {
-            //reset the churches lists
-
-            this._churches.Clear();
-            
-
             var results = await RaltenexAPIClient.GetChurches();
 
             if (results == null)
                 return;
+
+            //reset the churches lists
+            this._churches.Clear();
 
             var sortedChurches = results.OrderBy((c) => c.ChuName?.ToLower());
 
@@ -815,7 +813,7 @@ namespace RaldaRa.ViewModels
                         pin.InfoWindowClicked += async (sender, e) =>
                         {
                             Pin clickedPin = (Pin)sender;
-                            Church foundChurch = this.Churches.First((church) => church.ChuName == clickedPin.Label);
+                            Church foundChurch = this.Churches.FirstOrDefault((church) => church.ChuName == clickedPin.Label);
                             if (foundChurch != null)
                             {
                                 await this.Navigation.PushAsync(new ChurchDetailPage(foundChurch.ChuOrgKey));
