@@ -231,38 +231,46 @@ namespace RaldaRa.ViewModels
             _showErrorMessage = false;
             OnPropertyChanged("ShowErrorMessage");
 
-            // All three lookups throw if the picker index is outside its list or if the lists have
-            // not loaded yet.
-            ServiceType selectedServiceType = ServiceTypes[SelectedServiceType];
-            AttireType selectedAttireType = DressCodes[SelectedAttire];
-            Weekday selectedDay = Weekdays[SelectedDay];
-            var memberKey = await SecureStorage.GetAsync("MemberKey");
-
-            // The weekday is sent as its Id, not as the Day number; the time is sent as TimeSpan
-            // text, e.g. 10:30 gives "10:30:00".
-            var isCreated = await RaltenexAPIClient.CreateServiceTime(new ServiceTimeForCreate
+            try
             {
-                CtiKey = null,
-                CtiOrgKey = ChurchId,
-                CtiCstKey = selectedServiceType.CstKey,
-                CtiCatKey = selectedAttireType.CatKey,
-                CtiWkdKey = selectedDay.Id,
-                CtiServiceTime = SelectedTime.ToString(),
-                CtiAddUser = memberKey,
-                CtiAddDate = DateTime.Now,
-                CtiChangeUser = null,
-                CtiChangeDate = null,
-                CtiDeleteFlag = 0
-            });
+                // All three lookups throw if the picker index is outside its list or if the lists have
+                // not loaded yet.
+                ServiceType selectedServiceType = ServiceTypes[SelectedServiceType];
+                AttireType selectedAttireType = DressCodes[SelectedAttire];
+                Weekday selectedDay = Weekdays[SelectedDay];
+                var memberKey = await SecureStorage.GetAsync("MemberKey");
 
-            if (isCreated)
-            {
-                // On success the list is reloaded from the server instead of inserting locally, so
-                // it shows what was stored.
-                FetchServiceTimes(ChurchId, ChurchName);
-                MessagingCenter.Send(this, "ShowSuccessAlert");
+                // The weekday is sent as its Id, not as the Day number; the time is sent as TimeSpan
+                // text, e.g. 10:30 gives "10:30:00".
+                var isCreated = await RaltenexAPIClient.CreateServiceTime(new ServiceTimeForCreate
+                {
+                    CtiKey = null,
+                    CtiOrgKey = ChurchId,
+                    CtiCstKey = selectedServiceType.CstKey,
+                    CtiCatKey = selectedAttireType.CatKey,
+                    CtiWkdKey = selectedDay.Id,
+                    CtiServiceTime = SelectedTime.ToString(),
+                    CtiAddUser = memberKey,
+                    CtiAddDate = DateTime.Now,
+                    CtiChangeUser = null,
+                    CtiChangeDate = null,
+                    CtiDeleteFlag = 0
+                });
+
+                if (isCreated)
+                {
+                    // On success the list is reloaded from the server instead of inserting locally, so
+                    // it shows what was stored.
+                    FetchServiceTimes(ChurchId, ChurchName);
+                    MessagingCenter.Send(this, "ShowSuccessAlert");
+                }
+                else
+                {
+                    _showErrorMessage = true;
+                    OnPropertyChanged("ShowErrorMessage");
+                }
             }
-            else
+            catch (Exception)
             {
                 _showErrorMessage = true;
                 OnPropertyChanged("ShowErrorMessage");
