@@ -58,6 +58,16 @@ namespace RaldaRa.Tests
             Assert.Contains(MonthAndDay(DateTime.Today.AddDays(1)), screen);
             Assert.Contains(": " + tomorrow.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
             Assert.DoesNotContain(": " + today.MorningReadingQuery.Split(',')[0].Split(':')[0] + " (", screen);
+
+            // A reference to one verse, with no range, shows that verse alone.
+            var day = DateTime.Today.AddDays(1);
+            while ((await RaltenexAPIClient.GetDailyScriptureReferencesAsync(day)).MorningReadingQuery != "Psalms 133:1")
+            {
+                day = day.AddDays(1);
+                screen = phone.Do("swipe left");
+            }
+            Assert.Contains(": 1 Behold, how good", screen);
+            Assert.DoesNotContain(": 2 It is like", screen);
         }
 
         [Fact]

@@ -19,8 +19,8 @@ namespace RaldaRa.ViewModels
     /// </summary>
     public class DailyReadingViewModel : BindableObject
     {
-        ObservableCollection<GroupedBibleChapter> _morningBibleChapters;
-        ObservableCollection<GroupedBibleChapter> _eveningBibleChapters;
+        ObservableCollection<GroupedBibleChapter> _morningBibleChapters = new ObservableCollection<GroupedBibleChapter>();
+        ObservableCollection<GroupedBibleChapter> _eveningBibleChapters = new ObservableCollection<GroupedBibleChapter>();
 
         public ObservableCollection<GroupedBibleChapter> MorningBibleChapters
         {
@@ -175,7 +175,7 @@ namespace RaldaRa.ViewModels
                                 VerseText = verse.VerseId + " " + verse.VerseText,
                             });
                         }
-                        else if(selectedVersesBounds.Length != 0 && (int.Parse(verse.VerseId) >= int.Parse(selectedVersesBounds[0]) && int.Parse(verse.VerseId) <= int.Parse(selectedVersesBounds[1])))
+                        else if(selectedVersesBounds.Length != 0 && (int.Parse(verse.VerseId) >= int.Parse(selectedVersesBounds[0]) && int.Parse(verse.VerseId) <= int.Parse(selectedVersesBounds[selectedVersesBounds.Length - 1])))
                         {
                             groupedChapters.Add(new BibleChapterVerse
                             {
@@ -217,7 +217,7 @@ namespace RaldaRa.ViewModels
         public void ChangeDate(DateTime date)
         {
             ReadingDate = date;
-            // Assumes a previous load has finished; before that both collections are still null.
+            // Both collections start empty, so clearing works before a first load has finished.
             _morningBibleChapters.Clear();
             _eveningBibleChapters.Clear();
             OnPropertyChanged("MorningBibleChapters");
