@@ -61,9 +61,9 @@ namespace RaldaRa.ViewModels
         {
             // The member's address is geocoded and the first match stored as coordinates in
             // preferences.
-            var memberProfile = await RaltenexAPIClient.GetMemberById(await SecureStorage.GetAsync("MemberKey"));
             try
             {
+                var memberProfile = await RaltenexAPIClient.GetMemberById(await SecureStorage.GetAsync("MemberKey"));
                 var address = memberProfile.Address1 + ", " + memberProfile.City + ", " + memberProfile.State;
                 // With no match FirstOrDefault gives the default position, so 0,0 would be stored.
                 Position oPosition = (await new Geocoder().GetPositionsForAddressAsync(address)).FirstOrDefault();
@@ -132,11 +132,14 @@ namespace RaldaRa.ViewModels
             else
             {
                 // With no events, a placeholder event carries the message and nothing is selected.
-                Event = new Event { MttDescriptionText = TranslationsService.GetText("gnNoScheduledEventsFound", "No scheduled events found") };
-                OnPropertyChanged("Event");
+                MainThread.BeginInvokeOnMainThread(() =>
+                {
+                    Event = new Event { MttDescriptionText = TranslationsService.GetText("gnNoScheduledEventsFound", "No scheduled events found") };
+                    OnPropertyChanged("Event");
 
-                SelectedEvent = null;
-                OnPropertyChanged("SelectedEvent");
+                    SelectedEvent = null;
+                    OnPropertyChanged("SelectedEvent");
+                });
             }
         }
 
@@ -148,8 +151,8 @@ namespace RaldaRa.ViewModels
         {
             _selectedEventIsScriptureDistribution = false;
             OnPropertyChanged("SelectedEventIsScriptureDistribution");
-            // Throws if SelectedEvent or its title is null, as with the no-events placeholder.
-            if (SelectedEvent.MtgTitle.ToLower().Contains("placement"))
+            // Nothing is loaded if SelectedEvent or its title is null, as with the no-events placeholder.
+            if (SelectedEvent?.MtgTitle != null && SelectedEvent.MtgTitle.ToLower().Contains("placement"))
             {
                 _selectedEventIsScriptureDistribution = true;
                 OnPropertyChanged("SelectedEventIsScriptureDistribution");
@@ -217,8 +220,11 @@ namespace RaldaRa.ViewModels
             {
                 // With no announcements, a placeholder with the message as title and no author is
                 // shown.
-                SelectedAnnouncement = new Announcement { MsgTitle = TranslationsService.GetText("gnNoScheduledAnnouncementsFound", "No scheduled announcements found"), Author = null };
-                OnPropertyChanged("SelectedAnnouncement");
+                MainThread.BeginInvokeOnMainThread(() =>
+                {
+                    SelectedAnnouncement = new Announcement { MsgTitle = TranslationsService.GetText("gnNoScheduledAnnouncementsFound", "No scheduled announcements found"), Author = null };
+                    OnPropertyChanged("SelectedAnnouncement");
+                });
             }
         }
     }

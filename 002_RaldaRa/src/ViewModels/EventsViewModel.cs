@@ -145,9 +145,9 @@ namespace RaldaRa.ViewModels
         {
             _selectedEventIsScriptureDistribution = false;
             OnPropertyChanged(nameof(SelectedEventIsScriptureDistribution));
-            // Only titles containing "placement" load distribution details. Any other event leaves
-            // the previous participants and products in the lists.
-            if (SelectedEvent.MtgTitle.ToLower().Contains("placement"))
+            // Only titles containing "placement" load distribution details. Any other event, or
+            // one with no title, leaves the previous participants and products in the lists.
+            if (SelectedEvent.MtgTitle != null && SelectedEvent.MtgTitle.ToLower().Contains("placement"))
             {
                 _selectedEventIsScriptureDistribution = true;
                 OnPropertyChanged(nameof(SelectedEventIsScriptureDistribution));
