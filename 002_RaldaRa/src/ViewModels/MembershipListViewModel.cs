@@ -190,9 +190,10 @@ namespace RaldaRa.ViewModels
             var campMemberList = await RaltenexAPIClient.GetMembers(true);
             var stateMemberList = await RaltenexAPIClient.GetMembers(false);
 
-            // If either list is null, loading stops with MembersLoading still true.
+            // If either list is null, loading stops and MembersLoading is cleared.
             if (stateMemberList == null || campMemberList == null)
             {
+                MembersLoading = false;
                 return;
             }
 
