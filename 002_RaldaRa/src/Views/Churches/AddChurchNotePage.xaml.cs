@@ -14,6 +14,11 @@ namespace RaldaRa.Views.Churches
 			InitializeComponent();
 
 			NavigationPage.SetHasNavigationBar(this, false);
+		}
+
+		protected override void OnAppearing()
+		{
+			base.OnAppearing();
 
 			// Only ChurchNoteVisitViewModel messages named "ShowSuccessAlert" reach this page;
 			// after the alert is dismissed, the page leaves the navigation stack.
@@ -24,11 +29,6 @@ namespace RaldaRa.Views.Churches
 				                                               TranslationsService.GetText("gnOK", "OK"));
 				await Navigation.PopAsync();
 			});
-		}
-
-		protected override void OnAppearing()
-		{
-			base.OnAppearing();
 
             // Setting the date to yesterday first makes the next assignment a real change, so the
             // picker raises a change and the SelectedNoteDate binding is updated even when the
