@@ -15,6 +15,11 @@ namespace RaldaRa.Views.Churches
             // The page shows its own back button, so the default navigation bar is hidden.
             NavigationPage.SetHasNavigationBar(this, false);
             (BindingContext as ChurchPresentationAddEditViewModel).SetChurch(churchId);
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
 
             // The alert and the pop run only when the view model sends "ShowSuccessAlert", so a
             // failed save leaves the user on this page.
