@@ -80,6 +80,7 @@ namespace RaldaRa.Views.Churches
 
         private void SupportLevelPicker_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (supportLevelPicker.SelectedIndex < 0) return;
             var filterValue = supportLevelPicker.Items[supportLevelPicker.SelectedIndex];
             // The other pickers are reset before querying, so the list reflects this picker alone.
             ResetOtherPickers(0);
@@ -88,6 +89,7 @@ namespace RaldaRa.Views.Churches
         }
         private void RankPicker_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (rankPicker.SelectedIndex < 0) return;
             var filterValue = rankPicker.Items[rankPicker.SelectedIndex];
             ResetOtherPickers(1);
             // The map gets the rank text as picked, before filterValue is rewritten below to the
@@ -117,12 +119,14 @@ namespace RaldaRa.Views.Churches
         }
         private void VisitPeriodPicker_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (visitPeriodPicker.SelectedIndex < 0) return;
             var filterValue = visitPeriodPicker.Items[visitPeriodPicker.SelectedIndex];
             ResetOtherPickers(2);
             GetChurchs(new string[] { filterValue });
         }
         private void PresentationPeriodPicker_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (presentationPeriodPicker.SelectedIndex < 0) return;
             var filterValue = presentationPeriodPicker.Items[presentationPeriodPicker.SelectedIndex];
             ResetOtherPickers(3);
             GetChurchs(new string[] { filterValue });
