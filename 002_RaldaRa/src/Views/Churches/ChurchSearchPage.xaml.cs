@@ -113,7 +113,7 @@ namespace RaldaRa.Views.Churches
 
         async void PanGestureRecognizer_PanUpdated(System.Object sender, PanUpdatedEventArgs e)
         {
-            if (e.StatusType == GestureStatus.Started)
+            if (e.StatusType == GestureStatus.Running)
             {
                 isBackdropTapEnabled = false;
                 lastPanY = e.TotalY;
@@ -127,8 +127,8 @@ namespace RaldaRa.Views.Churches
                 }
             } else if (e.StatusType == GestureStatus.Completed)
             {
-                // lastPanY is the TotalY captured when the pan starts, and Completed never updates
-                // it. A start offset under 110 snaps the drawer back open, anything larger closes
+                // lastPanY is the last TotalY seen while the pan runs, and Completed never updates
+                // it. A drag offset under 110 snaps the drawer back open, anything larger closes
                 // it.
                 if (lastPanY < 110)
                 {
@@ -224,11 +224,10 @@ namespace RaldaRa.Views.Churches
 
         async void NavPanGestureRecognizer_PanUpdated(Object sender, PanUpdatedEventArgs e)
         {
-            if (e.StatusType == GestureStatus.Started)
+            if (e.StatusType == GestureStatus.Running)
             {
                 isNavBackdropTapEnabled = false;
-                // Same rule as the filter drawer, mirrored horizontally: only the starting TotalX
-                // is kept.
+                // Same rule as the filter drawer, mirrored horizontally: the last TotalX is kept.
                 lastPanX = e.TotalX;
 
                 // Don't allow swipe left to move drawer
@@ -241,7 +240,7 @@ namespace RaldaRa.Views.Churches
             }
             else if (e.StatusType == GestureStatus.Completed)
             {
-                // This runs the other way from the filter drawer: a start offset over 110 keeps
+                // This runs the other way from the filter drawer: a drag offset over 110 keeps
                 // the menu open and anything else closes it.
                 if (lastPanX > 110)
                 {
