@@ -15,6 +15,11 @@ namespace RaldaRa.Views.Churches
 
             // Disable the default navigation bar.
             NavigationPage.SetHasNavigationBar(this, false);
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
 
             // This page is the subscriber, so only ChurchNoteVisitViewModel senders of
             // "ShowSuccessAlert" trigger the alert and navigation.
