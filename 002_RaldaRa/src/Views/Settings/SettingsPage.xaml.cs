@@ -69,12 +69,12 @@ namespace RaldaRa.Views.Settings
         }
 
         /// <summary>
-        /// Only Started and Completed are handled. lastPanX keeps the TotalX seen at Started, so
-        /// the open-or-close choice at Completed rests on that first offset, not the final one.
+        /// Only Running and Completed are handled. lastPanX keeps the latest TotalX seen while
+        /// dragging, so the open-or-close choice at Completed rests on the final offset.
         /// </summary>
         async private void PanGestureRecognizer_PanUpdated(object sender, PanUpdatedEventArgs e)
         {
-            if (e.StatusType == GestureStatus.Started)
+            if (e.StatusType == GestureStatus.Running)
             {
                 // Backdrop taps are ignored while a pan is in progress so a tap cannot start
                 // CloseDrawer during the drag; re-enabled once the pan completes.
@@ -87,8 +87,8 @@ namespace RaldaRa.Views.Settings
             }
             else if (e.StatusType == GestureStatus.Completed)
             {
-                // A pan that begins more than 110 units to the right snaps the drawer open; any
-                // smaller or leftward start closes it.
+                // A pan that ends more than 110 units to the right snaps the drawer open; any
+                // smaller or leftward drag closes it.
                 if (lastPanX > 110)
                 {
                     await OpenDrawer();
