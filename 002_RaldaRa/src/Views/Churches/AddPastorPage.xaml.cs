@@ -13,6 +13,13 @@ namespace RaldaRa.Views.Churches
 		{
 			InitializeComponent();
 			NavigationPage.SetHasNavigationBar(this, false);
+		}
+
+		protected override void OnAppearing()
+		{
+			base.OnAppearing();
+
+			PastorFirstNameEntry.Focus();
 
 			// Subscription is keyed to this page; any ChurchDetailViewModel sending
 			// "ShowSuccessAlert" triggers the alert and navigation.
@@ -27,13 +34,6 @@ namespace RaldaRa.Views.Churches
 
 				await Navigation.PopAsync();
 			});
-		}
-
-		protected override void OnAppearing()
-		{
-			base.OnAppearing();
-
-			PastorFirstNameEntry.Focus();
 		}
 
 

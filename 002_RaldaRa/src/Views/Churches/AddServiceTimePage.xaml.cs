@@ -12,9 +12,14 @@ namespace RaldaRa.Views.Churches
             InitializeComponent();
             // The XAML draws its own header with a back button.
             NavigationPage.SetHasNavigationBar(this, false);
+        }
 
-            // Subscribes to any ChurchServiceTimesViewModel sender until the page leaves
-            // (OnDisappearing).
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            // Subscribes to any ChurchServiceTimesViewModel sender while the page is shown (until
+            // OnDisappearing).
             MessagingCenter.Subscribe<ChurchServiceTimesViewModel>(this, "ShowSuccessAlert", async (ChurchServiceTimesViewModel) =>
             {
                 await DisplayAlert(TranslationsService.GetText("gnSuccessExclamation", "Success!", null), TranslationsService.GetText("gnSuccessfullySavedServiceTimeInformation", "Successfully saved service time information.", null), TranslationsService.GetText("gnOK", "OK", null));

@@ -8,14 +8,19 @@ namespace RaldaRa.Views.Churches
 {
     public partial class EditChurchPage : ContentPage
     {
-        /// <summary>
-        /// Subscribes to "ShowSuccessAlert" from any ChurchDetailViewModel until the page leaves
-        /// (OnDisappearing).
-        /// </summary>
         public EditChurchPage()
         {
             InitializeComponent();
             NavigationPage.SetHasNavigationBar(this, false);
+        }
+
+        /// <summary>
+        /// Subscribes to "ShowSuccessAlert" from any ChurchDetailViewModel while the page is shown
+        /// (until OnDisappearing).
+        /// </summary>
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
 
             // Events:
             // Church updated.

@@ -15,9 +15,14 @@ namespace RaldaRa.Views.Churches
             InitializeComponent();
             // Hides the system bar; the back button below is the way out.
             NavigationPage.SetHasNavigationBar(this, false);
+        }
 
-            // Reacts to any ChurchDetailViewModel sending "ShowSuccessAlert" until the page leaves
-            // (OnDisappearing).
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            // Reacts to any ChurchDetailViewModel sending "ShowSuccessAlert" while the page is
+            // shown (until OnDisappearing).
             MessagingCenter.Subscribe<ChurchDetailViewModel>(this, "ShowSuccessAlert", async (ChurchDetailVM) =>
             {
                 await DisplayAlert(TranslationsService.GetText("gnSuccessExclamation", "Success!"), TranslationsService.GetText("gnSuccessfullySavedPastorInformation", "Successfully saved pastor information."), TranslationsService.GetText("gnOK", "OK"));
