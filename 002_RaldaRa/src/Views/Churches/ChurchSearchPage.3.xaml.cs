@@ -6,7 +6,7 @@ namespace RaldaRa.Views.Churches
 {
     public partial class ChurchSearchPage : ContentPage
     {
-        private sealed partial class fo
+        private sealed partial class ChurchItemTemplate
         {
             // The elements whose resources are searched before the application's (the page).
             internal object[] parentValues;

@@ -15,7 +15,7 @@ namespace RaldaRa.Views.Churches
         public ChurchSearchPage()
         {
             InitializeComponent();
-            ChurchList.ItemTemplate = new DataTemplate(new fo { parentValues = new object[] { this } }.LoadDataTemplate);
+            ChurchList.ItemTemplate = new DataTemplate(new ChurchItemTemplate { parentValues = new object[] { this } }.LoadDataTemplate);
 
             BindingContext = new ChurchSearchViewModel(Navigation);
 

@@ -10,7 +10,7 @@ namespace RaldaRa.Views.Churches
 {
     public partial class PresentationDetailPage : ContentPage
     {
-        private sealed partial class fx
+        private sealed partial class ServiceTimeItemTemplate
         {
             /// <summary>
             /// Builds the detail view once per use: each value label is followed by its caption,

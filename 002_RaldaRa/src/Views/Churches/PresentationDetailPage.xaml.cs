@@ -13,7 +13,7 @@ namespace RaldaRa.Views.Churches
         public PresentationDetailPage()
         {
             InitializeComponent();
-            BindableLayout.SetItemTemplate(serviceTimesLayout, new DataTemplate(new fx().LoadDataTemplate));
+            BindableLayout.SetItemTemplate(serviceTimesLayout, new DataTemplate(new ServiceTimeItemTemplate().LoadDataTemplate));
             // The page supplies its own back button, so the bar is hidden.
             NavigationPage.SetHasNavigationBar(this, false);
         }

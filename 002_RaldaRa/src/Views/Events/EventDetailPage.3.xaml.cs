@@ -6,7 +6,7 @@ namespace RaldaRa.Views.Events
 {
     public partial class EventDetailPage : ContentPage
     {
-        private DataTemplate CreateEventDetailTemplate()
+        private DataTemplate CreateProductItemTemplate()
         {
             // The factory runs once per created row, so each item gets its own views. Sharing them
             // between rows would not work, since a view can have only one parent.

@@ -171,7 +171,7 @@ namespace RaldaRa.Views.Events
             var products = new StackLayout();
             products.SetBinding(BindableLayout.ItemsSourceProperty, "PlcProducts");
             products.SetBinding(IsVisibleProperty, "SelectedEventIsScriptureDistribution");
-            BindableLayout.SetItemTemplate(products, CreateEventDetailTemplate());
+            BindableLayout.SetItemTemplate(products, CreateProductItemTemplate());
             details.Children.Add(products);
 
             var productsDivider = CreateDivider();

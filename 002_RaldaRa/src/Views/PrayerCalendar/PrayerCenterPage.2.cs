@@ -2,7 +2,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace RaldaRa.Views.PrayerCalendar {
 	public partial class PrayerCenterPage : global::Xamarin.Forms.ContentPage {
-		private sealed partial class be {
+		private sealed partial class PrayerItemTemplate {
 			/// <summary>
 			/// Builds one list entry: the Title label always shows, the Request label shows only
 			/// when the converter maps Request to true. A new layout is returned on each call, so
