@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using RaldaRa.Device;
 using RaldaRa.Services;
+using RaldaRa.ViewModels;
 using RaldaRa.Views.Announcements;
 using RaldaRa.Views.DailyReading;
 using RaldaRa.Views.Dashboard;
@@ -99,6 +101,16 @@ namespace RaldaRa.Tests
             Assert.Contains(": Camp / Camp Auxiliary", phone.Do("date PrayerDate " + otherDay.ToString("yyyy-MM-05")));
             phone.Do("tap mainHeaderCalendarButton");
             Assert.DoesNotContain("Camp Auxiliary", phone.Do("date PrayerDate " + otherDay.ToString("yyyy-MM-06")));
+
+            // Two quick swipes: the second clears the groups while the first day's prayers are still on their way,
+            // and only the day shown is listed.
+            var viewModel = (PrayerCenterViewModel)phone.Page.BindingContext;
+            viewModel.IncrementDate();
+            SpinWait.SpinUntil(() => viewModel.PrayerRequestsLoading);
+            viewModel.IncrementDate();
+            screen = phone.Do("").Replace("\r", "");
+            Assert.Single(screen.Split('\n'), line => members.Any(m => line.EndsWith(": " + m)));
+            Assert.Contains(": " + members[(viewModel.CalendarDate.Day - 1) % 3] + "\n", screen);
         }
 
         [Fact]

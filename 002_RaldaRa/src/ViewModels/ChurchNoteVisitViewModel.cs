@@ -26,7 +26,7 @@ namespace RaldaRa.ViewModels
             }
         }
 
-        private List<VisitContactType> _visitTypes;
+        private List<VisitContactType> _visitTypes = new List<VisitContactType>();
         public List<VisitContactType> VisitTypes
         {
             get => _visitTypes;
@@ -37,7 +37,7 @@ namespace RaldaRa.ViewModels
             }
         }
 
-        private List<String> _noteTypes;
+        private List<String> _noteTypes = new List<String>();
         public List<String> NoteTypes
         {
             get => _noteTypes;

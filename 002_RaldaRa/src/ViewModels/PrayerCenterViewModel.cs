@@ -227,11 +227,15 @@ namespace RaldaRa.ViewModels
         /// </summary>
         private async Task FetchPrayers()
         {
+            // A date change clears the groups and starts its own fetch; this one's answer is then
+            // dropped, so the groups hold the shown date's prayers once.
+            var groups = CampMemberPrayers;
             PrayerRequestsLoading = true;
             OnPropertyChanged("PrayerRequestsLoading");
             // Only the day of the month is sent, so for example 5 March and 5 April request the
             // same set of prayers.
             var response = await RaltenexAPIClient.GetDailyPrayersAsync(CalendarDate.Day);
+            if (groups != CampMemberPrayers) return;
             _prayersResponse = new List<PrayerFetchResponse>();
             _prayersResponse = response;
             OnPropertyChanged("PrayersResponse");
@@ -405,8 +409,8 @@ namespace RaldaRa.ViewModels
 
         #region Buttons
         /// <summary>
-        /// Each date change clears the groups and starts a new fetch; a slower earlier fetch can
-        /// still finish after it and add its items too.
+        /// Each date change clears the groups and starts a new fetch; an earlier fetch still
+        /// running adds nothing.
         /// </summary>
         public void ChangeDate(DateTime date)
         {
