@@ -106,7 +106,7 @@ namespace RaldaRa.Tests
             // and only the day shown is listed.
             var viewModel = (PrayerCenterViewModel)phone.Page.BindingContext;
             viewModel.IncrementDate();
-            SpinWait.SpinUntil(() => viewModel.PrayerRequestsLoading);
+            Assert.True(SpinWait.SpinUntil(() => viewModel.PrayerRequestsLoading, 10000));
             viewModel.IncrementDate();
             screen = phone.Do("").Replace("\r", "");
             Assert.Single(screen.Split('\n'), line => members.Any(m => line.EndsWith(": " + m)));
