@@ -105,8 +105,10 @@ namespace RaldaRa.Tests
             // Two quick swipes: the second clears the groups while the first day's prayers are still on their way,
             // and only the day shown is listed.
             var viewModel = (PrayerCenterViewModel)phone.Page.BindingContext;
+            var fetchStarted = new ManualResetEventSlim();
+            viewModel.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(viewModel.PrayerRequestsLoading)) fetchStarted.Set(); };
             viewModel.IncrementDate();
-            Assert.True(SpinWait.SpinUntil(() => viewModel.PrayerRequestsLoading, 10000));
+            Assert.True(fetchStarted.Wait(10000));
             viewModel.IncrementDate();
             screen = phone.Do("").Replace("\r", "");
             Assert.Single(screen.Split('\n'), line => members.Any(m => line.EndsWith(": " + m)));

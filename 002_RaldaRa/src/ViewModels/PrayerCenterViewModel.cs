@@ -227,8 +227,9 @@ namespace RaldaRa.ViewModels
         /// </summary>
         private async Task FetchPrayers()
         {
-            // A date change clears the groups and starts its own fetch; this one's answer is then
-            // dropped, so the groups hold the shown date's prayers once.
+            // A date change clears the groups (new objects) and starts its own fetch; this one's
+            // answer is then dropped, here or, when it came first, at the fill on the main thread,
+            // where the date change also runs. The groups hold the shown date's prayers once.
             var groups = CampMemberPrayers;
             PrayerRequestsLoading = true;
             OnPropertyChanged("PrayerRequestsLoading");
@@ -239,14 +240,14 @@ namespace RaldaRa.ViewModels
             _prayersResponse = new List<PrayerFetchResponse>();
             _prayersResponse = response;
             OnPropertyChanged("PrayersResponse");
-            FormatPrayers();
+            FormatPrayers(groups);
         }
 
         /// <summary>
         /// Expects the response in a fixed order: index 0 camp, 1 state, 2 headquarters; fewer than
         /// three entries throws here.
         /// </summary>
-        private void FormatPrayers()
+        private void FormatPrayers(PrayerForDisplay groups)
         {
             var campPrayers = PrayersResponse[0];
             var campTitle = TranslationsService.GetText("gnCamp", "Camp");
@@ -259,6 +260,7 @@ namespace RaldaRa.ViewModels
             // Group collections are bound to the UI, so items are added on the main thread.
             MainThread.BeginInvokeOnMainThread(() =>
             {
+                if (groups != CampMemberPrayers) return;
                 foreach (var category in campPrayers.DailyPrayer.Categories)
                 {
                     // Categories are matched by a translated word inside the server's category
